@@ -1,0 +1,792 @@
+using System;
+using System.Threading.Tasks;
+using LorriLio.ClientModel3;
+using LorriLio.Common.Device.Providers;
+using Com.Zendaren.Drivers.Fptr;
+
+namespace LorriLio.Droid.Providers
+{
+	public partial class FiscalRegistratorProvider : IFiscalRegistratorProvider
+	{
+		public async void GetWiFiConnectionTypeAsync(ResultEventHandler<int> callback)
+		{
+			// The async variants run the driver call on a thread-pool task rather than through
+			// InvokeInThreadFPTR, and they do not call Put_DeviceEnabled first. They rely on the
+			// device already being enabled by an earlier synchronous call.
+			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiConnectionType(); });
+			// WhenAny only stops waiting after OperationTimeout. It does not cancel the driver
+			// call, which keeps running in the background and whose result is dropped. A later
+			// call can therefore reach the driver while the earlier one is still in progress.
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				// Reached only when the driver task finished first. If the driver call threw,
+				// tsk.Result rethrows it wrapped in an AggregateException, and the callback is not
+				// invoked. The sender argument is always null.
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				// -1 is reported on timeout. A caller cannot tell this apart from a driver call
+				// that genuinely returned -1.
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		/// <summary>
+		/// Each synchronous method repeats one pattern: on the driver thread, enable the device and
+		/// then do one get or put. Enabling before every call keeps each call independent of the
+		/// device state left by earlier calls.
+		/// </summary>
+		public long GetWiFiDevice()
+		{
+			return InvokeInThreadFPTR<long>(() =>
+			{
+				// Must run before the read, because the driver acts on the device only while it is
+				// enabled.
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Get_WiFiDevice();
+			});
+		}
+
+		/// <summary>
+		/// Same timeout pattern as GetWiFiConnectionTypeAsync, but with a long result.
+		/// </summary>
+		public async void GetWiFiDeviceAsync(ResultEventHandler<long> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiDevice(); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<long>(tsk.Result));
+			}
+			else
+			{
+				// The fallback here is 0, not the -1 used by the int variants. A timeout therefore
+				// looks like a device value of zero.
+				callback?.Invoke(null, new ResultEventArgs<long>(0));
+			}
+		}
+
+		public int GetWiFiMode()
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Get_WiFiMode();
+			});
+		}
+
+		/// <summary>
+		/// Reports -1 if the driver does not answer within OperationTimeout.
+		/// </summary>
+		public async void GetWiFiModeAsync(ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiMode(); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int GetWiFiPort()
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Get_WiFiPort();
+			});
+		}
+
+		/// <summary>
+		/// Reports -1 if the driver does not answer within OperationTimeout.
+		/// </summary>
+		public async void GetWiFiPortAsync(ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiPort(); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int GetWiFiStatus()
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Get_WiFiStatus();
+			});		
+		}
+
+		/// <summary>
+		/// Reports -1 if the driver does not answer within OperationTimeout.
+		/// </summary>
+		public async void GetWiFiStatusAsync(ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiStatus(); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		/// <summary>
+		/// Returns whatever value the driver reports, unchanged.
+		/// </summary>
+		public int GetWidth()
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Get_Width();
+			});
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The device is not enabled first, unlike in GetWidth.
+		/// </summary>
+		public async void GetWidthAsync(ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Get_Width(); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		/// <summary>
+		/// Returns whatever value the driver reports, unchanged.
+		/// </summary>
+		public int GetWriteSize()
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Get_WriteSize();
+			});			
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The device is not enabled first, unlike in GetWriteSize.
+		/// </summary>
+		public async void GetWriteSizeAsync(ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Get_WriteSize(); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		/// <summary>
+		/// p0 is passed to the driver as is, with no range check. The returned int is the driver's
+		/// own result for the put.
+		/// </summary>
+		public int PutAlignment(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_Alignment(p0);
+			});			
+		}
+
+		/// <summary>
+		/// The timeout fallback -1 is reported in place of the driver's result for the put. The
+		/// value may still be applied later if the background call completes.
+		/// </summary>
+		public async void PutAlignmentAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_Alignment(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		/// <summary>
+		/// The string is passed through as is. Null or empty input is handled only by the driver.
+		/// </summary>
+		public int PutBarcode(string p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+				
+				return _fptrProvider.Put_Barcode(p0);
+			});
+		}
+
+		/// <summary>
+		/// The captured p0 is the value sent even if the call completes after the timeout has
+		/// already reported -1.
+		/// </summary>
+		public async void PutBarcodeAsync(string p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_Barcode(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		/// <summary>
+		/// Each barcode option is set by a separate driver call, and each call re-enables the
+		/// device. The settings are stored in the driver, so their order matters only as far as the
+		/// driver requires it.
+		/// </summary>
+		public int PutBarcodeColumns(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeColumns(p0);
+			});
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The column count may still be applied once the background call
+		/// finishes.
+		/// </summary>
+		public async void PutBarcodeColumnsAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeColumns(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeControlCode(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeControlCode(p0);
+			});			
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The flag may still be applied afterwards.
+		/// </summary>
+		public async void PutBarcodeControlCodeAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeControlCode(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeCorrection(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeCorrection(p0);
+			});			
+		}
+
+		public async void PutBarcodeCorrectionAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeCorrection(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeDeferredPrint(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeDeferredPrint(p0);
+			});			
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The flag may still be applied afterwards.
+		/// </summary>
+		public async void PutBarcodeDeferredPrintAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeDeferredPrint(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeEncoding(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeEncoding(p0);
+			});				
+		}
+
+		public async void PutBarcodeEncodingAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeEncoding(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeEncodingMode(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeEncodingMode(p0);
+			});				
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The mode may still be applied afterwards.
+		/// </summary>
+		public async void PutBarcodeEncodingModeAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeEncodingMode(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeInvert(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeInvert(p0);
+			});			
+		}
+
+		public async void PutBarcodeInvertAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeInvert(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeNumber(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeNumber(p0);
+			});
+		}
+
+		public async void PutBarcodeNumberAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeNumber(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeOverlay(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeOverlay(p0);
+			});				
+		}
+
+		public async void PutBarcodeOverlayAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeOverlay(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodePackingMode(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodePackingMode(p0);
+			});				
+		}
+
+		public async void PutBarcodePackingModeAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodePackingMode(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodePixelProportions(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodePixelProportions(p0);
+			});			
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The value may still be applied afterwards.
+		/// </summary>
+		public async void PutBarcodePixelProportionsAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodePixelProportions(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodePrintType(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodePrintType(p0);
+			});			
+		}
+
+		public async void PutBarcodePrintTypeAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodePrintType(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeProportions(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeProportions(p0);
+			});		
+		}
+
+		public async void PutBarcodeProportionsAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeProportions(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeRows(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeRows(p0);
+			});		
+		}
+
+		public async void PutBarcodeRowsAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeRows(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeType(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeType(p0);
+			});		
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The barcode type may still be applied afterwards, so a following
+		/// barcode put can run under the new type.
+		/// </summary>
+		public async void PutBarcodeTypeAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeType(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeUseCodeWords(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeUseCodeWords(p0);
+			});				
+		}
+
+		public async void PutBarcodeUseCodeWordsAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseCodeWords(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeUseColumns(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeUseColumns(p0);
+			});
+		}
+
+		public async void PutBarcodeUseColumnsAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseColumns(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeUseCorrection(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeUseCorrection(p0);
+			});				
+		}
+
+		public async void PutBarcodeUseCorrectionAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseCorrection(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeUseProportions(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeUseProportions(p0);
+			});			
+		}
+
+		public async void PutBarcodeUseProportionsAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseProportions(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeUseRows(bool p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeUseRows(p0);
+			});			
+		}
+
+		public async void PutBarcodeUseRowsAsync(bool p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseRows(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		public int PutBarcodeVersion(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BarcodeVersion(p0);
+			});				
+		}
+
+		/// <summary>
+		/// Reports -1 on timeout. The value may still be applied afterwards.
+		/// </summary>
+		public async void PutBarcodeVersionAsync(int p0, ResultEventHandler<int> callback)
+		{
+			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeVersion(p0); });
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+			}
+			else
+			{
+				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+			}
+		}
+
+		/// <summary>
+		/// Only a synchronous form exists for the bottom margin. It always runs on the driver
+		/// thread and enables the device first.
+		/// </summary>
+		public int PutBottomMargin(int p0)
+		{
+			return InvokeInThreadFPTR<int>(() =>
+			{
+				_fptrProvider.Put_DeviceEnabled(true);
+
+				return _fptrProvider.Put_BottomMargin(p0);
+			});				
+		}
+    }
+}

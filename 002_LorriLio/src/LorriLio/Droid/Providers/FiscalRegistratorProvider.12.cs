@@ -1,0 +1,552 @@
+using System;
+using System.Threading.Tasks;
+using Android.Content;
+using LorriLio.Application.Config;
+using LorriLio.Common.Device.Providers;
+
+using Com.Zendaren.Drivers.Fptr;
+using LorriLio.Droid.DeviceProviders;
+using Java.Lang;
+using LorriLio.ClientModel3;
+
+namespace LorriLio.Droid.Providers
+{
+    public partial class FiscalRegistratorProvider : IFiscalRegistratorProvider
+    {
+        /// <summary>
+        /// Async void, so exceptions after the await cannot be observed by the caller. If the
+        /// driver call throws, tsk.Result rethrows it wrapped in an AggregateException from this
+        /// method instead of invoking the callback. The callback gets a null sender and may run on
+        /// a pool thread rather than the caller's thread.
+        /// </summary>
+        public async void PutBottomMarginAsync(int p0, ResultEventHandler<int> callback)
+        {
+            // The Async variants call the driver directly with Task.Run instead of going through
+            // InvokeInThreadFPTR, and they do not enable the device before writing.
+            var tsk = Task.Run(() => _fptrProvider.Put_BottomMargin(p0));
+            // On timeout the driver call keeps running on the pool thread and is never cancelled,
+            // so its result is discarded and a later call can overlap it. The caller cannot tell a
+            // timeout from a driver result of -1, since both arrive as -1.
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        /// <summary>
+        /// The synchronous setters all follow this pattern: they run on the FPTR thread through
+        /// InvokeInThreadFPTR, enable the device, then write the value and return the driver's
+        /// result code. The result of enabling is ignored, so a failure there shows up only through
+        /// the result of the following write.
+        /// </summary>
+        public int PutCaption(string p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                // Enables the device before the write so that the setting is applied to a
+                // connected register.
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_Caption(p0);
+            });
+        }
+
+        /// <summary>
+        /// Follows the same timeout and callback rules as PutBottomMarginAsync.
+        /// </summary>
+        public async void PutCaptionAsync(string p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_Caption(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutCaptionPurpose(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_CaptionPurpose(p0);
+            });
+        }
+
+        public async void PutCaptionPurposeAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_CaptionPurpose(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutCheckNumber(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_CheckNumber(p0);
+            });
+        }
+
+        public async void PutCheckNumberAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_CheckNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutCheckType(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_CheckType(p0);
+            });
+        }
+
+        public async void PutCheckTypeAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_CheckType(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutClassifier(string p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_Classifier(p0);
+            });
+        }
+
+        public async void PutClassifierAsync(string p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_Classifier(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+
+        public int PutClearFlag(bool p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_ClearFlag(p0);
+            });
+        }
+
+        public async void PutClearFlagAsync(bool p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_ClearFlag(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        /// <summary>
+        /// The buffer string goes to the driver as given, and its format is not validated here.
+        /// </summary>
+        public int PutCommandBuffer(string p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_CommandBuffer(p0);
+            });
+        }
+
+        public async void PutCommandBufferAsync(string p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_CommandBuffer(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutCount(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_Count(p0);
+            });
+        }
+
+        public async void PutCountAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_Count(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutCounterDimension(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_CounterDimension(p0);
+            });
+        }
+
+        public async void PutCounterDimensionAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_CounterDimension(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutCounterType(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_CounterType(p0);
+            });
+        }
+
+        public async void PutCounterTypeAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_CounterType(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDate(DateTime p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                // Java.Util.Date takes milliseconds since the Unix epoch in UTC, so the value is
+                // converted to UTC first; a DateTime of Kind Unspecified is treated as local time
+                // by ToUniversalTime. For example, 1970-01-02 00:00 UTC gives 86400000.
+                return _fptrProvider.Put_Date(new Java.Util.Date((long)p0.ToUniversalTime().Subtract(
+                new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds));
+            });
+        }
+
+        public async void PutDateAsync(DateTime p0, ResultEventHandler<int> callback)
+        {
+            // Same epoch conversion as PutDate. It runs on a pool thread without enabling the
+            // device first, unlike the synchronous version.
+            var tsk = Task.Run(() => _fptrProvider.Put_Date(new Java.Util.Date((long)p0.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds)));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDateEnd(DateTime p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                // Same UTC epoch-millisecond conversion as PutDate; the cast to long truncates any
+                // fraction of a millisecond.
+                return _fptrProvider.Put_DateEnd(new Java.Util.Date((long)p0.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds));
+            });
+        }
+
+        public async void PutDateEndAsync(DateTime p0, ResultEventHandler<int> callback)
+        {
+            // Same epoch conversion as PutDate, run on a pool thread without enabling the device.
+            var tsk = Task.Run(() => _fptrProvider.Put_DateEnd(new Java.Util.Date((long)p0.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds)));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDepartment(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_Department(p0);
+            });
+        }
+
+        public async void PutDepartmentAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_Department(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDestination(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_Destination(p0);
+            });
+        }
+
+        public async void PutDestinationAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_Destination(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        /// <summary>
+        /// This enables the device unconditionally and then applies p0, so passing false switches
+        /// the device on and then off again within the same call on the FPTR thread.
+        /// </summary>
+        public int PutDeviceEnabled(bool p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DeviceEnabled(p0);
+            });
+        }
+
+        public async void PutDeviceEnabledAsync(bool p0, ResultEventHandler<int> callback)
+        {
+            // Applies p0 directly with no enable step, so false disables the device without first
+            // switching it on.
+            var tsk = Task.Run(() => _fptrProvider.Put_DeviceEnabled(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDeviceSettings(string p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DeviceSettings(p0);
+            });
+        }
+
+        public async void PutDeviceSettingsAsync(string p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSettings(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        /// <summary>
+        /// There are three overloads, for double, int and string values; the compile-time type of
+        /// p1 decides which driver overload receives the setting.
+        /// </summary>
+        public int PutDeviceSingleSetting(string p0, double p1)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DeviceSingleSetting(p0, p1);
+            });
+        }
+
+        public async void PutDeviceSingleSettingAsync(string p0, double p1, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSingleSetting(p0, p1));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDeviceSingleSetting(string p0, int p1)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DeviceSingleSetting(p0, p1);
+            });
+        }
+
+        public async void PutDeviceSingleSettingAsync(string p0, int p1, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSingleSetting(p0, p1));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        /// <summary>
+        /// Passing null for p1 here is ambiguous between the string overload and no other, so it
+        /// binds to this one; the value goes unchanged to the driver.
+        /// </summary>
+        public int PutDeviceSingleSetting(string p0, string p1)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DeviceSingleSetting(p0, p1);
+            });
+        }
+
+        public async void PutDeviceSingleSettingAsync(string p0, string p1, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSingleSetting(p0, p1));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        /// <summary>
+        /// The string is handed to the driver unchanged, with no check for empty or null.
+        /// </summary>
+        public int PutDirectory(string p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_Directory(p0);
+            });
+        }
+
+        public async void PutDirectoryAsync(string p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_Directory(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDiscountNumber(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DiscountNumber(p0);
+            });
+        }
+
+        public async void PutDiscountNumberAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DiscountNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDiscountType(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DiscountType(p0);
+            });
+        }
+
+        public async void PutDiscountTypeAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DiscountType(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDocNumber(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DocNumber(p0);
+            });
+        }
+
+        public async void PutDocNumberAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DocNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDocNumberEnd(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DocNumberEnd(p0);
+            });
+        }
+
+        public async void PutDocNumberEndAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DocNumberEnd(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDrawerOffTimeout(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DrawerOffTimeout(p0);
+            });
+        }
+
+        public async void PutDrawerOffTimeoutAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DrawerOffTimeout(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDrawerOnQuantity(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DrawerOnQuantity(p0);
+            });
+        }
+
+        public async void PutDrawerOnQuantityAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DrawerOnQuantity(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDrawerOnTimeout(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_DrawerOnTimeout(p0);
+            });
+        }
+
+        public async void PutDrawerOnTimeoutAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_DrawerOnTimeout(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutDuration(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_Duration(p0);
+            });
+        }
+
+        public async void PutDurationAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_Duration(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        public int PutEKLZKPKNumber(int p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_EKLZKPKNumber(p0);
+            });
+        }
+
+        public async void PutEKLZKPKNumberAsync(int p0, ResultEventHandler<int> callback)
+        {
+            var tsk = Task.Run(() => _fptrProvider.Put_EKLZKPKNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+        }
+
+        /// <summary>
+        /// No Async variant of this setter is shown; only the synchronous path through the FPTR
+        /// thread is available.
+        /// </summary>
+        public int PutEnableCheckSumm(bool p0)
+        {
+            return InvokeInThreadFPTR(() =>
+            {
+                _fptrProvider.Put_DeviceEnabled(true);
+                return _fptrProvider.Put_EnableCheckSumm(p0);
+            });
+        }
+    }
+}

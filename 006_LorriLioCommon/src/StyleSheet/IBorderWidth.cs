@@ -1,0 +1,11 @@
+namespace LorriLio.Common.StyleSheet
+{
+
+    /// <summary>
+    /// Border thickness.
+    /// </summary>
+    public interface IBorderWidth : IStyle
+    {
+        float Value { get; }
+    }
+}
