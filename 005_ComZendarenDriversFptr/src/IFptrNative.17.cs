@@ -5,7 +5,6 @@ using System;
 namespace Com.Zendaren.Drivers.Fptr
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zendaren.drivers.fptr']/class[@name='IFptrNative']"
-	[global::Android.Runtime.Register ("com/zendaren/drivers/fptr/IFptrNative", DoNotGenerateAcw=true)]
 	public partial class IFptrNative : global::Java.Lang.Object {
 
 

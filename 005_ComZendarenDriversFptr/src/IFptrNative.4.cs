@@ -780,7 +780,6 @@ namespace Com.Zendaren.Drivers.Fptr
 		/// This static field holds the cached callback delegate. It stays null until the handler is
 		/// first requested.
 		/// </summary>
-		static Delegate cb_PowerOffModem_J;
 #pragma warning disable 0169
 		/// <summary>
 		/// The connector is named in the Register attribute above. The runtime calls it to obtain
@@ -821,7 +820,6 @@ namespace Com.Zendaren.Drivers.Fptr
 		/// This static field caches the delegate for n_PowerOffPinPad_J. It is filled once by the
 		/// handler below.
 		/// </summary>
-		static Delegate cb_PowerOffPinPad_J;
 #pragma warning disable 0169
 		static Delegate GetPowerOffPinPad_JHandler ()
 		{
@@ -840,7 +838,6 @@ namespace Com.Zendaren.Drivers.Fptr
 		/// This static field caches the delegate returned by GetPowerOffWiFi_JHandler. It stays
 		/// null until the first request.
 		/// </summary>
-		static Delegate cb_PowerOffWiFi_J;
 #pragma warning disable 0169
 		/// <summary>
 		/// The handler builds its delegate from n_PowerOffWiFi_J with the same Func shape as the

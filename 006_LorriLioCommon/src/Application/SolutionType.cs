@@ -18,6 +18,7 @@ namespace LorriLio.Common.Application
     {
         Other,
         iOS,
-        Android
+        Android,
+        Undefined
     }
 }

@@ -4,7 +4,7 @@ using System.IO;
 
 namespace LorriLio.Common.Controls
 {
-    public enum ShowAnimationType { Refresh, GoNext, GoPrevious }
+    public enum ShowAnimationType { Refresh, GoNext, GoPrevious, Fade }
 
     public interface IScreen3
     {
@@ -17,8 +17,8 @@ namespace LorriLio.Common.Controls
         IEnumerable<object> Controls { get; }
 
         /// <summary>
-        /// onDraw is a caller-supplied callback; ShowAnimationType picks Refresh, GoNext or
-        /// GoPrevious.
+        /// onDraw is a caller-supplied callback; ShowAnimationType picks Refresh, GoNext,
+        /// GoPrevious or Fade.
         /// </summary>
         void Show(ShowAnimationType animationType, Action onDraw);
 

@@ -1,0 +1,6 @@
+namespace LorriLio.Common.BusinessProcess.SolutionConfiguration
+{
+    public interface IScript
+    {
+    }
+}

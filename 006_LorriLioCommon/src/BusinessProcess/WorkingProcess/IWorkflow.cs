@@ -1,0 +1,6 @@
+namespace LorriLio.Common.BusinessProcess.WorkingProcess
+{
+    public interface IWorkflow
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LorriLio.Common.Log
+{
+    public interface IFileSystemReport
+    {
+    }
+}

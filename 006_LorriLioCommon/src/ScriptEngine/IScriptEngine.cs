@@ -1,0 +1,6 @@
+namespace LorriLio.Common.ScriptEngine
+{
+    public interface IScriptEngine
+    {
+    }
+}

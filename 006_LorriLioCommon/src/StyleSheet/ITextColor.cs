@@ -1,0 +1,10 @@
+namespace LorriLio.Common.StyleSheet
+{
+    public interface ITextColor : IColor
+    {
+    }
+
+    public interface IBackgroundColor : IColor
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LorriLio.Common.SyncLibrary
+{
+    public interface ICacheControllerBehavior
+    {
+    }
+}
