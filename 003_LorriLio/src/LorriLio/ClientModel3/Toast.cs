@@ -28,7 +28,7 @@ namespace LorriLio.ClientModel3
 
         private static string Translate(string s)
         {
-            return ApplicationContext.Current.Dal.TranslateString(s);
+            return ApplicationContext.Current.Dal?.TranslateString(s) ?? s;
         }
     }
 }

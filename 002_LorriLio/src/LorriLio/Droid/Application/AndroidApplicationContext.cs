@@ -1,0 +1,121 @@
+using System;
+using System.IO;
+using Android.App;
+using Android.Content;
+using LorriLio.Application.Debugger;
+using LorriLio.Application.IO;
+using LorriLio.Common.Application;
+using LorriLio.Common.DbEngine;
+using LorriLio.Common.Device.Providers;
+using LorriLio.Common.Solution;
+using LorriLio.Droid.DbEngine;
+using LorriLio.Droid.Providers;
+using LorriLio.ILInterpreter.Solution;
+
+namespace LorriLio.Droid.Application
+{
+    /// <summary>
+    /// The application context on Android: it creates the providers with the activity and sets the
+    /// platform's contexts.
+    /// </summary>
+    public class AndroidApplicationContext : LorriLio.Application.ApplicationContext, IApplicationContext3
+    {
+        private readonly BaseScreen activity;
+
+        public AndroidApplicationContext(BaseScreen activity, ISolutionManager solutionManager)
+        {
+            this.activity = activity;
+            this.SolutionManager = solutionManager;
+            var personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            this.Settings = new LorriLio.Application.ApplicationSettings(Path.Combine(personal, "settings.txt"));
+            this.DatabaseHelper = new DatabaseHelper();
+            this.ToastProvider = new ToastProvider(activity, this);
+
+            IOContext.Current = new IOContext(Path.Combine(personal, "solution"));
+            LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");
+            LorriLio.Application.ApplicationContext.Current = this;
+            LorriLio.Application.ApplicationInfoContext.Current = new AndroidApplicationInfo(activity);
+        }
+
+        public ISolutionManager SolutionManager { get; }
+
+        public IDatabaseHelper DatabaseHelper { get; }
+
+        public IPushNotificationProvider PushNotificationProvider { get; }
+
+        public IBrowserProvider BrowserProvider { get; }
+
+        public INavigatorProvider NavigatorProvider { get; }
+
+        public IFormatText FormatText { get; }
+
+        public IChatProvider ChatProvider { get; }
+
+        public IJsonConverter JsonConverter { get; }
+
+        /// <summary>
+        /// Loads the solution's code and creates its Application.
+        /// </summary>
+        public LorriLio.ClientModel3.Application LoadSolution()
+        {
+            var solution = (LorriLio.Application.Solution.SolutionManager)this.SolutionManager;
+            this.Settings.ConfigVersion = solution.GetVersion();
+            this.Settings.WriteSettings();
+            return SolutionContext.Load(solution);
+        }
+
+        public override void HandleException(Exception e)
+        {
+            Android.Util.Log.Error("LorriLio", e.ToString());
+            LorriLio.Log.Logger.Error("Application", "{0}", e);
+        }
+
+        public override void InvokeOnMainThread(Action action)
+        {
+            this.activity.RunOnUiThread(action);
+        }
+
+        public override void PhoneCall(string number)
+        {
+            this.activity.StartActivity(new Intent(Intent.ActionDial, Android.Net.Uri.Parse("tel:" + number)));
+        }
+
+        /// <summary>
+        /// Finishes the activity; with restart, the launcher activity is started again.
+        /// </summary>
+        public override void Exit(bool restart)
+        {
+            this.activity.Finish();
+            if (restart)
+                this.activity.StartActivity(new Intent(this.activity, typeof(BaseScreen)));
+        }
+
+        public void ReturnResult(bool result, string str)
+        {
+            var data = new Intent();
+            data.PutExtra("result", str);
+            this.activity.SetResult(result ? Result.Ok : Result.Canceled, data);
+            this.activity.Finish();
+        }
+
+        /// <summary>
+        /// Kept per group in the app's settings; 0 before the first message.
+        /// </summary>
+        public long GetLastMessageDateForGroup(string groupName = null)
+        {
+            long value;
+            return long.TryParse(this.Settings.GetString("LastMessageDate." + groupName), out value) ? value : 0;
+        }
+
+        public void SetLastMessageDateForGroup(long value, string groupName)
+        {
+            this.Settings.SetString("LastMessageDate." + groupName, value.ToString());
+            this.Settings.WriteSettings();
+        }
+
+        public bool IsSupportedFiscalRegistrator(FiscalType fiscalRegistrator)
+        {
+            return fiscalRegistrator == FiscalType.Atol ? this.FiscalRegistratorProvider != null : this.FiscalRegistratorMSPOS != null;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace LorriLio.Application.Translator
+{
+    /// <summary>
+    /// The platform's own captions.
+    /// </summary>
+    public static class D
+    {
+        public const string ERROR = "Error";
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.IO;
+
+namespace LorriLio.Example
+{
+    /// <summary>
+    /// Runs a solution (the sample one when no folder is given) until its activity finishes, or
+    /// until standard input ends, when the user presses Back.
+    /// </summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            var folder = args.Length > 0 ? Path.GetFullPath(args[0]) : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SampleSolution");
+            var host = Host.Start(folder);
+            while (!host.Activity.IsFinishing && Console.In.ReadLine() != null)
+            {
+            }
+            host.Stop();
+            return 0;
+        }
+    }
+}
