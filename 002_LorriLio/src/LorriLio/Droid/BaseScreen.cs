@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Android.App;
 using Android.Content;
+using Android.Hardware;
 using Android.OS;
 using Android.Widget;
 using LorriLio.Application.Solution;
@@ -20,6 +21,7 @@ namespace LorriLio.Droid
         private AndroidApplicationContext context;
         private bool started;
         private bool resumed;
+        private ShakeListener shakeListener;
 
         /// <summary>
         /// The solution's Application object.
@@ -58,12 +60,27 @@ namespace LorriLio.Droid
             if (this.resumed)
                 this.SolutionApplication.OnRestore();
             this.resumed = true;
+            var sensors = (SensorManager)this.GetSystemService(SensorService);
+            this.shakeListener = new ShakeListener(this.SolutionApplication);
+            sensors.RegisterListener(this.shakeListener, sensors.GetDefaultSensor(SensorType.Accelerometer), SensorDelay.Ui);
         }
 
         protected override void OnPause()
         {
+            ((SensorManager)this.GetSystemService(SensorService)).UnregisterListener(this.shakeListener);
             this.SolutionApplication.OnBackground();
             base.OnPause();
+        }
+
+        /// <summary>
+        /// A tap on the app's notification brings its message here.
+        /// </summary>
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            var message = intent.GetStringExtra("ADDITIONAL_INFO");
+            if (message != null)
+                this.SolutionApplication.OnLocalNotificationClicked(message);
         }
 
         private static Dictionary<string, string> LaunchParameters(Android.Net.Uri uri)
@@ -72,6 +89,32 @@ namespace LorriLio.Droid
             foreach (var name in uri.QueryParameterNames)
                 parameters[name] = uri.GetQueryParameter(name);
             return parameters;
+        }
+
+        /// <summary>
+        /// Calls the solution's OnShake when the acceleration passes 2.7 g.
+        /// </summary>
+        private class ShakeListener : Java.Lang.Object, ISensorEventListener
+        {
+            private readonly LorriLio.ClientModel3.Application application;
+
+            public ShakeListener(LorriLio.ClientModel3.Application application)
+            {
+                this.application = application;
+            }
+
+            public void OnAccuracyChanged(Sensor sensor, SensorStatus accuracy)
+            {
+            }
+
+            public void OnSensorChanged(SensorEvent e)
+            {
+                var x = e.Values[0] / SensorManager.GravityEarth;
+                var y = e.Values[1] / SensorManager.GravityEarth;
+                var z = e.Values[2] / SensorManager.GravityEarth;
+                if (Math.Sqrt(x * x + y * y + z * z) > 2.7)
+                    this.application.OnShake();
+            }
         }
     }
 }

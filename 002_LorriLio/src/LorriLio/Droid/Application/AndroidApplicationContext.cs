@@ -30,6 +30,12 @@ namespace LorriLio.Droid.Application
             this.Settings = new LorriLio.Application.ApplicationSettings(Path.Combine(personal, "settings.txt"));
             this.DatabaseHelper = new DatabaseHelper();
             this.ToastProvider = new ToastProvider(activity, this);
+            this.ClipboardProvider = new ClipboardProvider(activity);
+            this.BrowserProvider = new BrowserProvider(activity);
+            this.NavigatorProvider = new NavigatorProvider(activity);
+            this.FormatText = new FormatText();
+            this.JsonConverter = new JsonConverter();
+            this.LocalNotificationProvider = new LocalNotificationProvider(activity);
 
             IOContext.Current = new IOContext(Path.Combine(personal, "solution"));
             LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");

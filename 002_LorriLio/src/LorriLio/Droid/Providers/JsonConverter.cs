@@ -166,14 +166,15 @@ namespace LorriLio.Droid.Providers
 		}
 	}
 
-	/// <summary>
-	/// Adds no members beyond the stored value.
-	/// </summary>
 	class JsonArray : JsonObject, IJsonArray
 	{
 		internal JsonArray(System.Json.JsonValue jsonValue) : base(jsonValue)
 		{
 
 		}
+
+		public IJsonObject this[int index] => CreateObject(JsonValue[index]);
+
+		public int Count => JsonValue.Count;
 	}
 }
