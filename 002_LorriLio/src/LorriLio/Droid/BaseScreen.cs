@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Hardware;
@@ -22,6 +24,8 @@ namespace LorriLio.Droid
         private bool started;
         private bool resumed;
         private ShakeListener shakeListener;
+        private readonly Dictionary<int, TaskCompletionSource<ActivityResult>> pendingResults = new Dictionary<int, TaskCompletionSource<ActivityResult>>();
+        private int lastRequestCode;
 
         /// <summary>
         /// The solution's Application object.
@@ -83,12 +87,51 @@ namespace LorriLio.Droid
                 this.SolutionApplication.OnLocalNotificationClicked(message);
         }
 
+        /// <summary>
+        /// Starts the activity and completes with its result.
+        /// </summary>
+        public Task<ActivityResult> StartActivityForResultAsync(Intent intent)
+        {
+            var source = new TaskCompletionSource<ActivityResult>();
+            var requestCode = Interlocked.Increment(ref this.lastRequestCode);
+            lock (this.pendingResults)
+                this.pendingResults[requestCode] = source;
+            this.StartActivityForResult(intent, requestCode);
+            return source.Task;
+        }
+
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            TaskCompletionSource<ActivityResult> source;
+            lock (this.pendingResults)
+            {
+                if (!this.pendingResults.TryGetValue(requestCode, out source))
+                    return;
+                this.pendingResults.Remove(requestCode);
+            }
+            source.SetResult(new ActivityResult(resultCode, data));
+        }
+
         private static Dictionary<string, string> LaunchParameters(Android.Net.Uri uri)
         {
             var parameters = new Dictionary<string, string>();
             foreach (var name in uri.QueryParameterNames)
                 parameters[name] = uri.GetQueryParameter(name);
             return parameters;
+        }
+
+        public class ActivityResult
+        {
+            public ActivityResult(Result resultCode, Intent data)
+            {
+                this.ResultCode = resultCode;
+                this.Data = data;
+            }
+
+            public Result ResultCode { get; }
+
+            public Intent Data { get; }
         }
 
         /// <summary>

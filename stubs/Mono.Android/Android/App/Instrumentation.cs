@@ -19,7 +19,7 @@ namespace Android.App
 		/// component class name, action or package (looked up in that order).
 		/// </summary>
 		public static IDictionary<string, Func<Intent, (Result ResultCode, Intent Data)>> ActivityResponders { get; }
-			= new ConcurrentDictionary<string, Func<Intent, (Result ResultCode, Intent Data)>> ();
+			= new ConcurrentDictionary<string, Func<Intent, (Result ResultCode, Intent Data)>> (Android.Provider.MediaStore.Apps);
 
 		internal static Func<Intent, (Result ResultCode, Intent Data)> FindResponder (Intent intent)
 		{

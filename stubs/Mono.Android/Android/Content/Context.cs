@@ -59,6 +59,8 @@ namespace Android.Content
 	{
 		internal static readonly ContentResolver Instance = new ContentResolver ();
 		ContentResolver () { }
+		/// <summary>Opens a file: URI's file.</summary>
+		public System.IO.Stream OpenInputStream (Android.Net.Uri uri) => System.IO.File.OpenRead (uri.Path);
 	}
 
 	public class ActivityNotFoundException : Android.Util.AndroidRuntimeException

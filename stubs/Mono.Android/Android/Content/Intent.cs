@@ -43,6 +43,8 @@ namespace Android.Content
 
 		public string Action { get; set; }
 		public Android.Net.Uri Data { get; set; }
+		public string Type { get; private set; }
+		public Intent SetType (string type) { Type = type; return this; }
 		public string Package { get; private set; }
 		public ComponentName Component { get; set; }
 		public ActivityFlags Flags { get; set; }

@@ -20,6 +20,7 @@ namespace Android.OS
 		public object Get (string key) => map.TryGetValue (key, out var v) ? v : null;
 
 		public void PutString (string key, string value) => map [key] = value;
+		public void PutParcelable (string key, Java.Lang.Object value) => map [key] = value;
 		public string GetString (string key) => Get (key) as string;
 		public string GetString (string key, string defaultValue) => Get (key) as string ?? defaultValue;
 		public void PutInt (string key, int value) => map [key] = value;

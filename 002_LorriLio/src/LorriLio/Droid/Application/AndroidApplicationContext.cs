@@ -36,6 +36,8 @@ namespace LorriLio.Droid.Application
             this.FormatText = new FormatText();
             this.JsonConverter = new JsonConverter();
             this.LocalNotificationProvider = new LocalNotificationProvider(activity);
+            this.CameraProvider = new CameraProvider(activity);
+            this.GalleryProvider = new GalleryProvider(activity);
 
             IOContext.Current = new IOContext(Path.Combine(personal, "solution"));
             LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");
