@@ -17,6 +17,9 @@ namespace LorriLio.Example
             {
             }
             host.Stop();
+            // Android ends the app's process; here the fiscal provider's device thread (a
+            // foreground thread that lives as long as the process) would keep it running.
+            Environment.Exit(0);
             return 0;
         }
     }

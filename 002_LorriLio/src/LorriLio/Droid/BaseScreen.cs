@@ -15,7 +15,7 @@ namespace LorriLio.Droid
     /// passes Android's lifecycle on to the solution's Application.
     /// </summary>
     [Activity(Label = "LorriLio", MainLauncher = true, Icon = "@drawable/icon")]
-    public class BaseScreen : Activity
+    public partial class BaseScreen : Activity
     {
         private AndroidApplicationContext context;
         private bool started;

@@ -105,7 +105,7 @@ namespace ClientModel3.MT
         public T Invoke<T>(Func<T> func)
         {
             T result = default(T);
-            this.Invoke(() => result = func());
+            this.Invoke(() => { result = func(); });
             return result;
         }
 

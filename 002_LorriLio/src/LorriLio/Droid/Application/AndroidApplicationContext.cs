@@ -30,6 +30,7 @@ namespace LorriLio.Droid.Application
             this.Settings = new LorriLio.Application.ApplicationSettings(Path.Combine(personal, "settings.txt"));
             this.DatabaseHelper = new DatabaseHelper();
             this.ToastProvider = new ToastProvider(activity, this);
+            this.FiscalRegistratorProvider = new FiscalRegistratorProvider(activity);
 
             IOContext.Current = new IOContext(Path.Combine(personal, "solution"));
             LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");
