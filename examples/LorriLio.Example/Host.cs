@@ -7,6 +7,7 @@ using System.IO.Compression;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
+using Com.Lanvarel.Drivers.Fiscalcore;
 using Com.Zendaren.Drivers.Fptr.Settings;
 using LorriLio.Droid;
 
@@ -22,13 +23,14 @@ namespace LorriLio.Example
 
         /// <summary>
         /// Packs the solution folder into Personal/solution.zip, installs the device library's
-        /// screen (the fiscal driver's settings) and launches the app with the intent (a plain
-        /// launcher intent when null).
+        /// screen (the fiscal driver's settings) and a fresh fiscal-core service, and launches the
+        /// app with the intent (a plain launcher intent when null).
         /// </summary>
         public static Host Start(string solutionFolder, Intent intent = null)
         {
             Pack(solutionFolder, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "solution.zip"));
             SettingsActivity.Install();
+            FiscalCoreService.Install();
             var host = new Host();
             host.App = new BitBrowserApp(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             host.instrumentation.CallApplicationOnCreate(host.App);

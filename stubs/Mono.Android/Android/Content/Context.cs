@@ -46,6 +46,15 @@ namespace Android.Content
 				throw new ActivityNotFoundException ("No Activity found to handle " + intent);
 			Android.App.Application.RecordStartedActivity (intent);
 		}
+
+		/// <summary>Stand-in hook: the services of other apps installed on the device, by the action that binds them.</summary>
+		public static System.Collections.Generic.IDictionary<string, Android.OS.Binder> InstalledServices { get; }
+			= new System.Collections.Concurrent.ConcurrentDictionary<string, Android.OS.Binder> ();
+
+		/// <summary>Binds the service installed for the intent's action; the connection gets its binder (it lives in the other app) on the main thread. False when none is installed.</summary>
+		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => ServiceConnections.Bind (service, conn);
+
+		public virtual void UnbindService (IServiceConnection conn) => ServiceConnections.Unbind (conn);
 	}
 
 	public class ContextWrapper : Context

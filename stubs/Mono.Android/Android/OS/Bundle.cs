@@ -36,6 +36,4 @@ namespace Android.OS
 
 		public override string ToString () => "Bundle[{" + string.Join (", ", map) + "}]";
 	}
-
-	public interface IBinder : Android.Runtime.IJavaObject { }
 }

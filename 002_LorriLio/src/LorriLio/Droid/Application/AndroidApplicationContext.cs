@@ -31,6 +31,7 @@ namespace LorriLio.Droid.Application
             this.DatabaseHelper = new DatabaseHelper();
             this.ToastProvider = new ToastProvider(activity, this);
             this.FiscalRegistratorProvider = new FiscalRegistratorProvider(activity);
+            this.FiscalRegistratorMSPOS = new Providers.MSPOS.FiscalCore(new Providers.MSPOS.FiscalCoreConnection(activity));
 
             IOContext.Current = new IOContext(Path.Combine(personal, "solution"));
             LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");

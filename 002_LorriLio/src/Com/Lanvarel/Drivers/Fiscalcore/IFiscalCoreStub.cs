@@ -229,7 +229,7 @@ namespace Com.Lanvarel.Drivers.Fiscalcore
         /// Returning true marks the code as handled. Unknown codes fall through to the Binder base
         /// class.
         /// </summary>
-        protected override bool OnTransact(int code, Parcel data, Parcel reply, int flags)
+        protected override bool OnTransact(int code, Parcel data, Parcel reply, TransactionFlags flags)
         {
             switch (code)
             {

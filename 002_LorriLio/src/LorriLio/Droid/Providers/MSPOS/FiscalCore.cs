@@ -750,7 +750,7 @@ namespace LorriLio.Droid.Providers.MSPOS
                 {
                     // A null list is passed through as null. Otherwise the entries are wrapped as
                     // a Java list for the driver binding.
-                    var list = value == null ? null : new Android.Runtime.JavaList(value);
+                    var list = value == null ? null : new Android.Runtime.JavaList<string>(value);
                     fiscal.SetHeaderLines(list, callback);
                 });
             }
@@ -762,7 +762,7 @@ namespace LorriLio.Droid.Providers.MSPOS
             {
                 Invoke((fiscal, callback) =>
                 {
-                    var list = value == null ? null : new Android.Runtime.JavaList(value);
+                    var list = value == null ? null : new Android.Runtime.JavaList<string>(value);
                     fiscal.SetTrailerLines(list, callback);
                 });
             }
@@ -1287,13 +1287,13 @@ namespace LorriLio.Droid.Providers.MSPOS
                 // kind ext_desc stays empty, while the raw ExtErrCode is still passed on.
                 switch (errCode)
                 {
-                    case LorriLio.Common.Device.MSPOS.Enums.ErrCode.EXT_STATUS_ERROR:
+                    case LorriLio.Common.Device.MSPOS.Enums.ErrCode.WrongStatus:
                         ext_desc = GetDescription((ExtStatusErr)ExtErrCode, string.Empty);
                         break;
-                    case LorriLio.Common.Device.MSPOS.Enums.ErrCode.EXT_HARDWARE_ERROR:
+                    case LorriLio.Common.Device.MSPOS.Enums.ErrCode.Hardware:
                         ext_desc = GetDescription((ExtHardwareErr)ExtErrCode, string.Empty);
                         break;
-                    case LorriLio.Common.Device.MSPOS.Enums.ErrCode.EXT_PRINTER_ERROR:
+                    case LorriLio.Common.Device.MSPOS.Enums.ErrCode.Printer:
                         ext_desc = GetDescription((ExtPrinterErr)ExtErrCode, string.Empty);
                         break;
                     default:
