@@ -37,6 +37,4 @@ namespace Android.OS
 
 		public override string ToString () => "Bundle[{" + string.Join (", ", map) + "}]";
 	}
-
-	public interface IBinder : Android.Runtime.IJavaObject { }
 }

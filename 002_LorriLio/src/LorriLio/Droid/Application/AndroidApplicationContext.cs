@@ -38,6 +38,8 @@ namespace LorriLio.Droid.Application
             this.LocalNotificationProvider = new LocalNotificationProvider(activity);
             this.CameraProvider = new CameraProvider(activity);
             this.GalleryProvider = new GalleryProvider(activity);
+            this.FiscalRegistratorProvider = new FiscalRegistratorProvider(activity);
+            this.FiscalRegistratorMSPOS = new Providers.MSPOS.FiscalCore(new Providers.MSPOS.FiscalCoreConnection(activity));
 
             IOContext.Current = new IOContext(Path.Combine(personal, "solution"));
             LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");
