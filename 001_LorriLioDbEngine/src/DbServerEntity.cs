@@ -29,8 +29,8 @@ namespace LorriLio.DbEngine
                 Guid _retVal;
                 var _id = GetValue("Id");
                 // A string that is not a plain Guid is read as a reference string.
-                if (_id is string && !Guid.TryParse((string) _id, out _retVal))
-                    return DbRef.FromString((string)_id).Id;
+                if (_id is string)
+                    return Guid.TryParse((string) _id, out _retVal) ? _retVal : DbRef.FromString((string)_id).Id;
                 else if (_id is DbRef)
                     return ((DbRef)_id).Id;
                 else

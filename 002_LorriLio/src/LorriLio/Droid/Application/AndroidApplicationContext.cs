@@ -61,7 +61,19 @@ namespace LorriLio.Droid.Application
             var solution = (LorriLio.Application.Solution.SolutionManager)this.SolutionManager;
             this.Settings.ConfigVersion = solution.GetVersion();
             this.Settings.WriteSettings();
-            return SolutionContext.Load(solution);
+            var application = SolutionContext.Load(solution);
+            // The local database: created from the solution's model when missing, migrated by the
+            // solution when its version changed.
+            var database = new LorriLio.DbEngine.DbContext(this.DatabaseHelper, Path.Combine(this.DatabaseHelper.GetDatabaseDirectory(), "database.db"));
+            LorriLio.Application.DbEngine.DbContext.Init(database);
+            database.InitDatabase(LorriLio.Application.Solution.SolutionManager.DefaultPath);
+            var model = new LorriLio.ClientModel3.Database();
+            var version = new Version(this.Settings.ConfigVersion);
+            if (!database.Exists())
+                model.CreateFromModel();
+            else if (model.Version != version && application.OnApplyMigrations(model, model.Version, version))
+                model.Version = version;
+            return application;
         }
 
         public override void HandleException(Exception e)
