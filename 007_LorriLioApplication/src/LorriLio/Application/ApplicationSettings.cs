@@ -12,6 +12,9 @@ namespace LorriLio.Application
         private readonly string path;
         private readonly Dictionary<string, string> values = new Dictionary<string, string>();
 
+        // The chat provider sets and writes settings on its connection's threads; instances share the file.
+        private static readonly object Sync = new object();
+
         public ApplicationSettings(string path)
         {
             this.path = path;
@@ -32,7 +35,7 @@ namespace LorriLio.Application
         public string ConfigVersion
         {
             get { return this.GetString("ConfigVersion"); }
-            set { this.values["ConfigVersion"] = value; }
+            set { this.SetString("ConfigVersion", value); }
         }
 
         /// <summary>
@@ -46,27 +49,32 @@ namespace LorriLio.Application
                 var s = this.GetString("DatabaseVersion");
                 return string.IsNullOrEmpty(s) ? null : new Version(s);
             }
-            set { this.values["DatabaseVersion"] = value?.ToString(); }
+            set { this.SetString("DatabaseVersion", value?.ToString()); }
         }
 
         public string GetString(string key)
         {
             string value;
-            return this.values.TryGetValue(key, out value) ? value : null;
+            lock (Sync)
+                return this.values.TryGetValue(key, out value) ? value : null;
         }
 
         public void SetString(string key, string value)
         {
-            this.values[key] = value;
+            lock (Sync)
+                this.values[key] = value;
         }
 
         public void WriteSettings()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(this.path));
-            var lines = new List<string>();
-            foreach (var pair in this.values)
-                lines.Add(pair.Key + "=" + pair.Value);
-            File.WriteAllLines(this.path, lines);
+            lock (Sync)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(this.path));
+                var lines = new List<string>();
+                foreach (var pair in this.values)
+                    lines.Add(pair.Key + "=" + pair.Value);
+                File.WriteAllLines(this.path, lines);
+            }
         }
     }
 }

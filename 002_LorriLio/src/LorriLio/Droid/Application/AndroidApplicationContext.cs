@@ -30,6 +30,7 @@ namespace LorriLio.Droid.Application
             this.Settings = new LorriLio.Application.ApplicationSettings(Path.Combine(personal, "settings.txt"));
             this.DatabaseHelper = new DatabaseHelper();
             this.ToastProvider = new ToastProvider(activity, this);
+            this.ChatProvider = new ChatProvider(this);
 
             IOContext.Current = new IOContext(Path.Combine(personal, "solution"));
             LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");
@@ -99,7 +100,8 @@ namespace LorriLio.Droid.Application
         }
 
         /// <summary>
-        /// Kept per group in the app's settings; 0 before the first message.
+        /// Kept per group in the app's settings; 0 before the first message. A null group has the
+        /// newest date of all groups.
         /// </summary>
         public long GetLastMessageDateForGroup(string groupName = null)
         {
@@ -110,6 +112,8 @@ namespace LorriLio.Droid.Application
         public void SetLastMessageDateForGroup(long value, string groupName)
         {
             this.Settings.SetString("LastMessageDate." + groupName, value.ToString());
+            if (value > this.GetLastMessageDateForGroup(null))
+                this.Settings.SetString("LastMessageDate.", value.ToString());
             this.Settings.WriteSettings();
         }
 

@@ -268,7 +268,7 @@ namespace LorriLio.Droid.Providers
                         // cancels.
                         Task.Run(async () =>
                         {
-                            await Task.Delay(TimeSpan.FromSeconds(30));
+                            await Task.Delay(TimeSpan.FromSeconds(30), _cts.Token);
                             await Connect(_uri, _userId, _password);
                         });
                     }

@@ -68,6 +68,29 @@ namespace LorriLio.ILInterpreter.Solution
             return Package.CreateInstance(typeName).Instance;
         }
 
+        /// <summary>
+        /// A chat message from the hub; the chat provider calls this on its own thread.
+        /// </summary>
+        public static void DoNewMessageRecieved(Guid messageId, string groupName, string userName, string message, string additionalInfo, DateTime serverDateTime)
+        {
+            Application?.OnNewMessageRecieved(messageId, groupName, userName, message, additionalInfo, serverDateTime);
+        }
+
+        public static void DoChatErrorOccured(Exception e)
+        {
+            Application?.OnChatErrorOccured(e);
+        }
+
+        public static void DoChatConectionReconnected()
+        {
+            Application?.OnChatConectionReconnected();
+        }
+
+        public static void DoChatConectionReconnecting()
+        {
+            Application?.OnChatConectionReconnecting();
+        }
+
         internal static object Call(object target, MethodInfo method, object[] args)
         {
             try
