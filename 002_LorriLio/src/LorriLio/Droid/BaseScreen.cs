@@ -26,11 +26,17 @@ namespace LorriLio.Droid
         /// </summary>
         public LorriLio.ClientModel3.Application SolutionApplication { get; private set; }
 
+        /// <summary>
+        /// The app's background service (push notifications); bound while the activity is started.
+        /// </summary>
+        internal Backgrounding.BackgroundService BackgroundService => Backgrounding.BackgroundService.Instance;
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             BitBrowserApp.Current.BaseActivity = this;
             this.SetContentView(new FrameLayout(this));
+            this.BackgroundService.Context = this;
 
             this.context = new AndroidApplicationContext(this, new SolutionManager(SolutionManager.DefaultPath));
             this.SolutionApplication = this.context.LoadSolution();
@@ -45,6 +51,7 @@ namespace LorriLio.Droid
         protected override void OnStart()
         {
             base.OnStart();
+            this.BackgroundService.IsBinded = true;
             if (!this.started)
             {
                 this.started = true;
@@ -64,6 +71,12 @@ namespace LorriLio.Droid
         {
             this.SolutionApplication.OnBackground();
             base.OnPause();
+        }
+
+        protected override void OnStop()
+        {
+            this.BackgroundService.IsBinded = false;
+            base.OnStop();
         }
 
         private static Dictionary<string, string> LaunchParameters(Android.Net.Uri uri)

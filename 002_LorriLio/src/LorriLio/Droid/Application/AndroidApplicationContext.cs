@@ -36,6 +36,7 @@ namespace LorriLio.Droid.Application
             LorriLio.Application.Log.LogManager.Logger.LogFile = Path.Combine(IOContext.Current.LogDirectory, "app.log");
             LorriLio.Application.ApplicationContext.Current = this;
             LorriLio.Application.ApplicationInfoContext.Current = new AndroidApplicationInfo(activity);
+            this.PushNotificationProvider = new PushNotificationProvider(activity, this, LorriLio.Application.ApplicationInfoContext.Current.DeviceId);
         }
 
         public ISolutionManager SolutionManager { get; }
@@ -63,6 +64,14 @@ namespace LorriLio.Droid.Application
             this.Settings.ConfigVersion = solution.GetVersion();
             this.Settings.WriteSettings();
             return SolutionContext.Load(solution);
+        }
+
+        /// <summary>
+        /// A push message that came while the app runs goes to the solution.
+        /// </summary>
+        public void OnPushMessageRecieved(string message, string additionalInfo)
+        {
+            SolutionContext.Application?.OnPushMessage(message, additionalInfo);
         }
 
         public override void HandleException(Exception e)

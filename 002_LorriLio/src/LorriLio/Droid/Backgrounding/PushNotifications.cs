@@ -100,12 +100,12 @@ namespace LorriLio.Droid.Backgrounding
                     serverUrl.StartsWith(Uri.UriSchemeHttps + "://", StringComparison.OrdinalIgnoreCase);
                 try // register HTTPS
                 {
-                    _serverUrl = WebHelper.ToCurrentScheme(serverUrl, true);
+                    _serverUrl = WebHelper.ToCurrentScheme(serverUrl, false);
                     projectId = GetGoogleProjectId();
                 }
                 catch (WebException) when (!httpsOnly) // register HTTP
                 {
-                    _serverUrl = WebHelper.ToCurrentScheme(serverUrl, false);
+                    _serverUrl = WebHelper.ToCurrentScheme(serverUrl, true);
                     projectId = GetGoogleProjectId();
                 }
 
