@@ -32,11 +32,17 @@ namespace LorriLio.Droid
         /// </summary>
         public LorriLio.ClientModel3.Application SolutionApplication { get; private set; }
 
+        /// <summary>
+        /// The app's background service (push notifications); bound while the activity is started.
+        /// </summary>
+        internal Backgrounding.BackgroundService BackgroundService => Backgrounding.BackgroundService.Instance;
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             BitBrowserApp.Current.BaseActivity = this;
             this.SetContentView(new FrameLayout(this));
+            this.BackgroundService.Context = this;
 
             this.context = new AndroidApplicationContext(this, new SolutionManager(SolutionManager.DefaultPath));
             this.SolutionApplication = this.context.LoadSolution();
@@ -51,6 +57,7 @@ namespace LorriLio.Droid
         protected override void OnStart()
         {
             base.OnStart();
+            this.BackgroundService.IsBinded = true;
             if (!this.started)
             {
                 this.started = true;
@@ -111,6 +118,12 @@ namespace LorriLio.Droid
                 this.pendingResults.Remove(requestCode);
             }
             source.SetResult(new ActivityResult(resultCode, data));
+        }
+
+        protected override void OnStop()
+        {
+            this.BackgroundService.IsBinded = false;
+            base.OnStop();
         }
 
         private static Dictionary<string, string> LaunchParameters(Android.Net.Uri uri)
