@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using CustomSync.Objects;
 using LorriLio.Application.Entites;
 using LorriLio.Common.DbEngine;
 using LorriLio.Common.Entites;
@@ -16,7 +18,8 @@ namespace LorriLio.DbEngine
     /// <summary>
     /// The engine's SQLite database on one connection, opened on first use. Besides the solution's
     /// tables it keeps __Log, the log of local changes (a row for each save or delete of an entity,
-    /// which the next sync uploads), and __Sync, the outcome of the last sync.
+    /// which the next sync uploads), and __Sync, the outcome of the last sync and the server's
+    /// timestamp its download reached.
     /// </summary>
     public class Database : IDatabase
     {
@@ -60,6 +63,70 @@ namespace LorriLio.DbEngine
         public DateTime LastSuccessSyncTime => this.SyncValue("LastSuccessSyncTime") as DateTime? ?? DateTime.MinValue;
 
         public DateTime LastSuccessSyncLocalTime => this.SyncValue("LastSuccessSyncLocalTime") as DateTime? ?? DateTime.MinValue;
+
+        /// <summary>
+        /// The server's timestamp that the last download reached; 0 before the first.
+        /// </summary>
+        public long SyncAnchor => this.SyncValue("Anchor") as long? ?? 0;
+
+        /// <summary>
+        /// The entities the log holds, each once and as it is now (one whose row is gone as
+        /// deleted), with their fields as the metadata types them and references as Guids;
+        /// uploadedLogId is the last log row they cover.
+        /// </summary>
+        public List<SyncEntity> GetLocalChanges(out long uploadedLogId)
+        {
+            lock (this.sync)
+            {
+                var types = EntityFactory.Types.ToDictionary(t => t.TableName);
+                var logged = new Dictionary<string, DbRef>();
+                uploadedLogId = 0;
+                using (var log = this.Select("SELECT Id, TableName, EntityId FROM __Log ORDER BY Id"))
+                {
+                    while (log.Read())
+                    {
+                        uploadedLogId = log.GetInt64(0);
+                        var r = new DbRef(log.GetString(1), Guid.Parse(log.GetString(2)));
+                        logged[r.ToString()] = r;
+                    }
+                }
+                return logged.Values.Select(r => this.ToSyncEntity(types[r.TableName], r)).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Ends a sync that the server answered, in one transaction: what it sent is applied when
+        /// it was downloaded (for a full sync the entity tables are emptied first; deleted and
+        /// changed rows go through DbServerEntity, then the delete filters), the uploaded log rows
+        /// are dropped, and the sync is recorded with the server's time (its timestamp, in ticks).
+        /// saved gets the count of rows written so far.
+        /// </summary>
+        public void CompleteSync(Changeset server, bool downloaded, bool full, long uploadedLogId, Action<int> saved)
+        {
+            lock (this.sync)
+            {
+                this.Begin(true);
+                try
+                {
+                    if (downloaded)
+                        this.Apply(server, full, saved);
+                    this.ExecuteNonQuery("DELETE FROM __Log WHERE Id <= @id", uploadedLogId);
+                    this.ExecuteNonQuery("INSERT OR REPLACE INTO __Sync (Id, SuccessSync, LastSyncTime, LastSuccessSyncTime, LastSuccessSyncLocalTime, Anchor) VALUES (1, 1, @now, @server, @now, @anchor)",
+                        DateTime.Now, new DateTime(server.TimestampTo), downloaded ? server.TimestampTo : this.SyncAnchor);
+                    this.CommitTransaction();
+                }
+                catch
+                {
+                    this.RollbackTransaction();
+                    throw;
+                }
+            }
+        }
+
+        public void FailSync()
+        {
+            this.ExecuteNonQuery("INSERT OR IGNORE INTO __Sync (Id) VALUES (1); UPDATE __Sync SET SuccessSync = 0, LastSyncTime = @now", DateTime.Now);
+        }
 
         public void CommitTransaction()
         {
@@ -302,6 +369,36 @@ namespace LorriLio.DbEngine
             this.ExecuteNonQuery("INSERT INTO __Log (TableName, EntityId, IsDeleted) VALUES (@table, @id, @deleted)", r.TableName, r.Id.ToString(), deleted);
         }
 
+        private void Apply(Changeset server, bool full, Action<int> saved)
+        {
+            var types = EntityFactory.Types.ToDictionary(t => t.TableName);
+            if (full)
+                foreach (var type in types.Values)
+                    this.ExecuteNonQuery(string.Format("DELETE FROM [{0}]", type.TableName));
+            var count = 0;
+            foreach (var entity in server.DeletedEntities.Concat(server.ChangedEntities).Where(e => types.ContainsKey(e.Tablename)))
+            {
+                this.Save(new DbServerEntity(entity, types[entity.Tablename]), true);
+                saved?.Invoke(++count);
+            }
+            foreach (var filter in server.DeleteFilters.Where(f => !string.IsNullOrEmpty(f.Query) && types.ContainsKey(f.Tablename)))
+                this.ExecuteNonQuery(string.Format("DELETE FROM [{0}] WHERE {1}", filter.Tablename, filter.Query));
+        }
+
+        private SyncEntity ToSyncEntity(IEntityType type, DbRef r)
+        {
+            var entity = new SyncEntity { Id = r.Id, Tablename = r.TableName };
+            using (var row = this.Select(string.Format("SELECT * FROM [{0}] WHERE Id = @id", r.TableName), r))
+            {
+                entity.IsDeleted = !row.Read();
+                if (!entity.IsDeleted)
+                    foreach (var field in type.Fields.Where(f => f.Name != "Id"))
+                        entity.Fields[field.Name] = FromDb(field, row[field.Name]);
+            }
+            entity.UpdateFields();
+            return entity;
+        }
+
         private object SyncValue(string column)
         {
             using (var rs = this.Select(string.Format("SELECT {0} FROM __Sync", column)))
@@ -318,6 +415,20 @@ namespace LorriLio.DbEngine
                 return value;
             var id = value as Guid? ?? Guid.Parse((string)value);
             return new DbRef(field.DbRefTable.Replace('.', '_'), id);
+        }
+
+        /// <summary>
+        /// A column's value as the field's type; a reference as its Guid.
+        /// </summary>
+        private static object FromDb(IEntityField field, object value)
+        {
+            if (value == DBNull.Value)
+                return null;
+            if (field.IsRef)
+                return DbRef.FromString((string)value).Id;
+            if (field.Type == typeof(Guid))
+                return value as Guid? ?? Guid.Parse(value.ToString());
+            return Convert.ChangeType(value, field.Type, CultureInfo.InvariantCulture);
         }
 
         private class DbCacheKeyComparer : IEqualityComparer<DbCacheKey>

@@ -320,8 +320,16 @@ namespace LorriLio.ClientModel3
                 if (handler != null)
                     handler(state, new ResultEventArgs<bool>(result));
             };
-            await ApplicationContext.Current.Dal.PerformSyncAsync(url, username, password, false, timeout, callback, false,
+            try
+            {
+                await ApplicationContext.Current.Dal.PerformSyncAsync(url, username, password, false, timeout, callback, false,
                 GetSyncProgress(OnProgressChanged));
+            }
+            catch (Exception e)
+            {
+                DConsole.WriteLine(e.Message);
+                callback.Invoke(false);
+            }
         }
 
         /// <summary>

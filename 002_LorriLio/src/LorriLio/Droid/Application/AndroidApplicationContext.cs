@@ -62,6 +62,9 @@ namespace LorriLio.Droid.Application
             this.Settings.ConfigVersion = solution.GetVersion();
             this.Settings.WriteSettings();
             var application = SolutionContext.Load(solution);
+            LorriLio.Application.DataAccessLayer.DalContext.Current = new LorriLio.Application.Context.DalContext(solution);
+            this.Dal = LorriLio.Application.DataAccessLayer.DalContext.Current.CreateDal(new LorriLio.Application.Context.OfflineContext(), solution.GetSolutionName(),
+                this.activity.Resources.Configuration.Locale.Language, null, null, solution.GetSolutionName(), solution.GetVersion(), null, null);
             // The local database: created from the solution's model when missing, migrated by the
             // solution when its version changed.
             var database = new LorriLio.DbEngine.DbContext(this.DatabaseHelper, Path.Combine(this.DatabaseHelper.GetDatabaseDirectory(), "database.db"));
