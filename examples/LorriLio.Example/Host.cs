@@ -11,7 +11,7 @@ using LorriLio.Droid;
 
 namespace LorriLio.Example
 {
-    public class Host
+    public partial class Host
     {
         private readonly Instrumentation instrumentation = new Instrumentation();
 

@@ -33,6 +33,9 @@ namespace LorriLio.Droid
             this.SetContentView(new FrameLayout(this));
 
             this.context = new AndroidApplicationContext(this, new SolutionManager(SolutionManager.DefaultPath));
+            LorriLio.Application.Controls.ControlsContext.Current = new LorriLio.Droid.Controls.ControlsContext3();
+            LorriLio.Application.BusinessProcess.BusinessProcessContext.Current = new LorriLio.Application.BusinessProcess.BusinessProcessContext();
+            LorriLio.Application.StyleSheet.StyleSheetContext.Current = new LorriLio.Application.StyleSheet.StyleSheetContext(this.Resources.DisplayMetrics.Density);
             this.SolutionApplication = this.context.LoadSolution();
 
             var uri = this.Intent?.Data;

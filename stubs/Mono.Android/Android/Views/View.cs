@@ -33,25 +33,56 @@ namespace Android.Views
 
 		public Context Context { get; }
 		public virtual int Id { get; set; } = NoId;
-		public virtual ViewStates Visibility { get; set; }
+		ViewStates visibility;
+		/// <summary>Going to or from Gone asks for a layout, as on Android.</summary>
+		public virtual ViewStates Visibility {
+			get => visibility;
+			set {
+				bool relayout = (value == ViewStates.Gone) != (visibility == ViewStates.Gone);
+				visibility = value;
+				if (relayout) RequestLayout ();
+			}
+		}
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public virtual bool Enabled { get; set; } = true;
 		public Drawable Background { get; set; }
 		public IViewParent Parent { get; internal set; }
+		public Java.Lang.Object Tag { get; set; }
+
+		/// <summary>This view or the first descendant whose Tag equals the given one, depth first.</summary>
+		public virtual View FindViewWithTag (Java.Lang.Object tag) => Equals (Tag, tag) ? this : null;
 
 		public void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
 
 		public virtual void Invalidate () { }
-		public virtual void RequestLayout () { }
+		/// <summary>Passes up to the parents, as on Android; nothing lays the tree out but the app.</summary>
+		public virtual void RequestLayout () => (Parent as View)?.RequestLayout ();
 
 		public bool IsFocused => (Context as Android.App.Activity)?.Focused == this;
 		public bool RequestFocus ()
 		{
 			if (!(Context is Android.App.Activity a) || Visibility != ViewStates.Visible) return false;
+			var old = a.Focused;
 			a.Focused = this;
+			if (old != this) {
+				old?.FocusChange?.Invoke (old, new FocusChangeEventArgs (false));
+				FocusChange?.Invoke (this, new FocusChangeEventArgs (true));
+			}
 			return true;
 		}
-		public void ClearFocus () { if (Context is Android.App.Activity a && a.Focused == this) a.Focused = null; }
+		public void ClearFocus ()
+		{
+			if (!(Context is Android.App.Activity a) || a.Focused != this) return;
+			a.Focused = null;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (false));
+		}
+
+		public event EventHandler<FocusChangeEventArgs> FocusChange;
+		public class FocusChangeEventArgs : EventArgs
+		{
+			public FocusChangeEventArgs (bool hasFocus) { HasFocus = hasFocus; }
+			public bool HasFocus { get; }
+		}
 
 		public event EventHandler Click;
 		/// <summary>Raises Click; true when a handler ran.</summary>
@@ -60,6 +91,41 @@ namespace Android.Views
 			var handler = Click;
 			if (handler == null) return false;
 			handler (this, EventArgs.Empty);
+			return true;
+		}
+
+		/// <summary>Xamarin's View.Touch: its Handled starts true, so a handler that leaves it set takes the event from OnTouchEvent.</summary>
+		public event EventHandler<TouchEventArgs> Touch;
+		public class TouchEventArgs : EventArgs
+		{
+			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
+			public bool Handled { get; set; }
+			public MotionEvent Event { get; }
+		}
+
+		bool pressed;
+
+		public virtual bool DispatchTouchEvent (MotionEvent e)
+		{
+			var handler = Touch;
+			if (handler != null && Enabled) {
+				var args = new TouchEventArgs (true, e);
+				handler (this, args);
+				if (args.Handled) return true;
+			}
+			return OnTouchEvent (e);
+		}
+
+		/// <summary>A press is a down then an up; the up clicks an enabled view that has a Click handler.</summary>
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			if (Click == null) return false;
+			if (e.Action == MotionEventActions.Down) pressed = true;
+			else if (e.Action == MotionEventActions.Cancel) pressed = false;
+			else if (e.Action == MotionEventActions.Up && pressed) {
+				pressed = false;
+				if (Enabled) PerformClick ();
+			}
 			return true;
 		}
 
@@ -110,6 +176,13 @@ namespace Android.Views
 		public int ChildCount { get { lock (children) return children.Count; } }
 		public View GetChildAt (int index) { lock (children) return index >= 0 && index < children.Count ? children [index] : null; }
 		public int IndexOfChild (View child) { lock (children) return children.IndexOf (child); }
+
+		public override View FindViewWithTag (Java.Lang.Object tag)
+		{
+			var found = base.FindViewWithTag (tag);
+			for (int i = 0; found == null && i < ChildCount; i++) found = GetChildAt (i)?.FindViewWithTag (tag);
+			return found;
+		}
 
 		public virtual void AddView (View child) => AddView (child, -1);
 		public virtual void AddView (View child, LayoutParams @params) { child.LayoutParameters = @params; AddView (child, -1); }

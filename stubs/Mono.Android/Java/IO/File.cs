@@ -19,3 +19,11 @@ namespace Java.IO
 		public override string ToString () => Path;
 	}
 }
+
+namespace Java.IO
+{
+	public class IOException : Java.Lang.Exception
+	{
+		public IOException (string message) : base (message) { }
+	}
+}

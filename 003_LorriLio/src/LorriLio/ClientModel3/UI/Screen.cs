@@ -3,10 +3,10 @@ namespace LorriLio.ClientModel3.UI
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using Application.BusinessProcess;
-    using Application.Controls;
-    using Application.ValueStack;
-    using Common.Application.BusinessProcess;
+    using LorriLio.Application.BusinessProcess;
+    using LorriLio.Application.Controls;
+    using LorriLio.Application.ValueStack;
+    using Common.BusinessProcess.Factory;
     using Common.Application.Exceptions;
     using Common.Controls;
     using Common.Develop;

@@ -1,6 +1,6 @@
 namespace LorriLio.ClientModel3.UI
 {
-    using Application.Controls;
+    using LorriLio.Application.Controls;
     using Common.Controls;
 
     /// <summary>

@@ -2,7 +2,7 @@ namespace LorriLio.ClientModel3.UI
 {
     using System;
     using System.Collections.Generic;
-    using Application.Controls;
+    using LorriLio.Application.Controls;
     using Common.Controls;
 
     /// <summary>

@@ -6,5 +6,7 @@ namespace LorriLio.Application.Translator
     public static class D
     {
         public const string ERROR = "Error";
+
+        public const string REQUIRED = "Required";
     }
 }

@@ -6,6 +6,7 @@ namespace Android.Content.Res
 		internal static readonly Resources Instance = new Resources ();
 		Resources () { }
 		public Configuration Configuration => new Configuration { Locale = Java.Util.Locale.Default };
+		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
 	}
 
 	public class Configuration : Java.Lang.Object

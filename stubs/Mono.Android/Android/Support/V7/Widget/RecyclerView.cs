@@ -120,6 +120,14 @@ namespace Android.Support.V7.Widget
 
 			RemoveAllViews ();
 			foreach (var h in holders) AddView (h.ItemView);
+			// The linear layout manager puts the rows one under another, each at its LayoutParameters' size.
+			int top = 0;
+			foreach (var h in holders) {
+				var size = h.ItemView.LayoutParameters;
+				int height = Math.Max (0, size?.Height ?? 0);
+				h.ItemView.Layout (0, top, size == null || size.Width < 0 ? Width : size.Width, top + height);
+				top += height;
+			}
 
 			// RecyclerView reports OnScrolled(0, 0) when the range of rows on screen changes after a layout.
 			if (count != shownCount) {
