@@ -100,11 +100,11 @@ namespace LorriLio.Droid.Controls
                     ApplyStylesCell(control);
                 }
 
-                // _hasBeenShown only grows. It holds the highest position bound so far and is
-                // reset only when a new adapter is set.
-                if (position > _recyclerView._hasBeenShown)
+                // _hasBeenShown only grows. It holds the number of rows bound so far (the highest
+                // position + 1) and is reset only when a new adapter is set.
+                if (position + 1 > _recyclerView._hasBeenShown)
                 {
-                    _recyclerView._hasBeenShown = position;
+                    _recyclerView._hasBeenShown = position + 1;
                 }
             }
 
@@ -221,23 +221,24 @@ namespace LorriLio.Droid.Controls
             }
         }
 
-        private void UpdateSource(Action<int, int> action, int positionStart, int count)
+        private void UpdateSource(Action<int, int> action, int positionStart, int count, int removed = 0)
         {
             // A negative start becomes 0 and a start past the end becomes the last index. Each
-            // case reports a non-fatal error instead of throwing.
-            positionStart = Clamp(positionStart);
+            // case reports a non-fatal error instead of throwing. Removed rows are already gone
+            // from the source, so their range is checked against the rows there were.
+            positionStart = Clamp(positionStart, removed);
             if (count != 0)
             {
                 // Trims the range so it ends at the last row. With 10 rows, start 8 and count 5:
                 // Clamp(12) is 9, so count becomes 9 + 1 - 8 = 2. A count of 0 is passed on
                 // unchanged.
-                count = Clamp(positionStart + count - 1) + 1 - positionStart;
+                count = Clamp(positionStart + count - 1, removed) + 1 - positionStart;
             }
 
             action.Invoke(positionStart, count);
         }
 
-        private int Clamp(int position)
+        private int Clamp(int position, int removed = 0)
         {
             if (position < 0)
             {
@@ -245,10 +246,10 @@ namespace LorriLio.Droid.Controls
                 return 0;
             }
 
-            if (position >= _source.Count)
+            if (position >= _source.Count + removed)
             {
                 CurrentContext.HandleException(new NonFatalException(D.ERROR, "Index of Row out of range"));
-                return _source.Count - 1;
+                return _source.Count + removed - 1;
             }
 
             return position;
@@ -300,7 +301,7 @@ namespace LorriLio.Droid.Controls
 
         public void UpdateRemoved(int positionStart, int count)
         {
-            UpdateSource(_view.GetAdapter().NotifyItemRangeRemoved, positionStart, count);
+            UpdateSource(_view.GetAdapter().NotifyItemRangeRemoved, positionStart, count, count);
         }
 
         public void UpdateChanged(int positionStart, int count)

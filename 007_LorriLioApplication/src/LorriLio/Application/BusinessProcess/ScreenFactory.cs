@@ -19,9 +19,10 @@ namespace LorriLio.Application.BusinessProcess
     /// namespace and local name (one without a namespace matches by name alone). An attribute sets
     /// the property of its name, or binds the event of its name to the screen's method it names;
     /// "Id" also puts the object into the screen's field of that name. A value "$name.Member..." is
-    /// read from the value stack, "$Name()" is the screen's function. A child element is added with
-    /// AddChild, or, when the parent is no container, set to the parent's property of its type.
-    /// Each control gets its native view as it is made.
+    /// read from the value stack, "$Name()" is the screen's function; on a DataBind property
+    /// "$name.Member" binds the control to that member, and the control shows its value at once. A
+    /// child element is added with AddChild, or, when the parent is no container, set to the
+    /// parent's property of its type. Each control gets its native view as it is made.
     /// </summary>
     public class ScreenFactory : IScreenFactory
     {
@@ -96,7 +97,10 @@ namespace LorriLio.Application.BusinessProcess
                 var property = type.GetProperty(name);
                 if (property == null || !property.CanWrite)
                     throw new InvalidOperationException(string.Format("{0} has no property '{1}'", type.Name, name));
-                property.SetValue(obj, Convert(Value(attribute.Value, stack, func), property.PropertyType));
+                var binding = property.IsDefined(typeof(LorriLio.Controls.DataBindAttribute), true) && attribute.Value.StartsWith("$") && attribute.Value.Contains(".");
+                property.SetValue(obj, binding ? Binder(attribute.Value, stack, func) : Convert(Value(attribute.Value, stack, func), property.PropertyType));
+                if (binding)
+                    (obj as IDataBind)?.DataBind();
                 if (name == "Id")
                     bag?.SetPropertyValue(attribute.Value, obj);
             }
@@ -129,6 +133,16 @@ namespace LorriLio.Application.BusinessProcess
             foreach (var member in path.Skip(1))
                 value = Member(value, member);
             return value;
+        }
+
+        /// <summary>
+        /// "$name.Member..." for a DataBind property: a binder of the last member of what the rest
+        /// reads.
+        /// </summary>
+        private static IDataBinder Binder(string text, IValueStack stack, IExternalFunction func)
+        {
+            var dot = text.LastIndexOf('.');
+            return new DataBinder(Value(text.Substring(0, dot), stack, func), text.Substring(dot + 1));
         }
 
         private static object Member(object obj, string name)
