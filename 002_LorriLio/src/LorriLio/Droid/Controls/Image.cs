@@ -1,12 +1,9 @@
-using System;
-using System.Collections.Generic;
 using System.IO;
 using Android.Graphics;
 using Android.Widget;
 using LorriLio.Application.IO;
 using LorriLio.Common.Application;
 using LorriLio.Common.Controls;
-using LorriLio.Common.StyleSheet;
 
 namespace LorriLio.Droid.Controls
 {
@@ -54,17 +51,7 @@ namespace LorriLio.Droid.Controls
             this.Load();
         }
 
-        protected override IBound Apply(IStyleSheet stylesheet, IBound styleBound, IBound maxBound)
-        {
-            base.Apply(stylesheet, styleBound, maxBound);
-            return this.MeasureToContent(styleBound, maxBound);
-        }
-
-        protected override IBound ReApply(IDictionary<Type, IStyle> styles, IBound styleBound, IBound maxBound)
-        {
-            base.ReApply(styles, styleBound, maxBound);
-            return this.MeasureToContent(styleBound, maxBound);
-        }
+        protected override bool MeasuresContent => true;
 
         private void Load()
         {

@@ -54,24 +54,24 @@ namespace LorriLio.Droid.Controls
 
         protected abstract T NewView();
 
+        protected override bool MeasuresContent => true;
+
         protected override IBound Apply(IStyleSheet stylesheet, IBound styleBound, IBound maxBound)
         {
-            base.Apply(stylesheet, styleBound, maxBound);
-            this.ApplyText(this.Styles);
-            return this.MeasureToContent(styleBound, maxBound);
+            this.ApplyText(stylesheet, this.Styles);
+            return base.Apply(stylesheet, styleBound, maxBound);
         }
 
         protected override IBound ReApply(IDictionary<Type, IStyle> styles, IBound styleBound, IBound maxBound)
         {
-            base.ReApply(styles, styleBound, maxBound);
-            this.ApplyText(styles);
-            return this.MeasureToContent(styleBound, maxBound);
+            this.ApplyText(this.CurrentStyleSheet, styles);
+            return base.ReApply(styles, styleBound, maxBound);
         }
 
-        private void ApplyText(IDictionary<Type, IStyle> styles)
+        private void ApplyText(IStyleSheet stylesheet, IDictionary<Type, IStyle> styles)
         {
-            var changed = StyleSheetContext.Current.CreateHelper(styles, this.CurrentStyleSheet, this);
-            var all = StyleSheetContext.Current.CreateHelper(null, this.CurrentStyleSheet, this);
+            var changed = StyleSheetContext.Current.CreateHelper(styles, stylesheet, this);
+            var all = StyleSheetContext.Current.CreateHelper(null, stylesheet, this);
             ITextColor color;
             if (changed.TryGet(out color))
                 this._view.SetTextColor(color.ToColorOrTransparent());

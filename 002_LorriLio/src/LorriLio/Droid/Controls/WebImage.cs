@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -7,7 +6,6 @@ using Android.Graphics;
 using Android.Widget;
 using LorriLio.Application.IO;
 using LorriLio.Common.Controls;
-using LorriLio.Common.StyleSheet;
 
 namespace LorriLio.Droid.Controls
 {
@@ -61,17 +59,7 @@ namespace LorriLio.Droid.Controls
             this._view = new ImageView(this.Activity);
         }
 
-        protected override IBound Apply(IStyleSheet stylesheet, IBound styleBound, IBound maxBound)
-        {
-            base.Apply(stylesheet, styleBound, maxBound);
-            return this.MeasureToContent(styleBound, maxBound);
-        }
-
-        protected override IBound ReApply(IDictionary<Type, IStyle> styles, IBound styleBound, IBound maxBound)
-        {
-            base.ReApply(styles, styleBound, maxBound);
-            return this.MeasureToContent(styleBound, maxBound);
-        }
+        protected override bool MeasuresContent => true;
 
         private void Load()
         {

@@ -180,13 +180,19 @@ namespace LorriLio.Droid.UI
         }
 
         /// <summary>
-        /// The background from the styles; the view keeps its size.
+        /// A control whose view shows content of its own (a text, an image) measures it for the sides
+        /// that size to the content.
+        /// </summary>
+        protected virtual bool MeasuresContent => false;
+
+        /// <summary>
+        /// The background from the styles.
         /// </summary>
         protected virtual IBound Apply(IStyleSheet stylesheet, IBound styleBound, IBound maxBound)
         {
             var bound = this.GetBoundByBackgroud(styleBound, maxBound);
             this.View.Background = stylesheet.Background(this, bound);
-            return bound;
+            return this.MeasuresContent ? this.MeasureToContent(styleBound, maxBound) : bound;
         }
 
         protected virtual IBound ReApply(IDictionary<Type, IStyle> styles, IBound styleBound, IBound maxBound)
@@ -194,7 +200,7 @@ namespace LorriLio.Droid.UI
             var bound = this.GetBoundByBackgroud(styleBound, maxBound);
             if (styles.ContainsKey(typeof(IBackgroundColor)) || styles.ContainsKey(typeof(IBackgroundImage)) || styles.ContainsKey(typeof(IBorderRadius)))
                 this.View.Background = this.CurrentStyleSheet.Background(this, bound);
-            return bound;
+            return this.MeasuresContent ? this.MeasureToContent(styleBound, maxBound) : bound;
         }
 
         /// <summary>
