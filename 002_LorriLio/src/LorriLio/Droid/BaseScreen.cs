@@ -32,6 +32,12 @@ namespace LorriLio.Droid
         /// </summary>
         public LorriLio.ClientModel3.Application SolutionApplication { get; private set; }
 
+        /// <summary>
+        /// Raised with the user's answer to a request for the location permissions: true when all
+        /// were granted.
+        /// </summary>
+        public event EventHandler<bool> GpsPermissionIsSeted;
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
@@ -39,6 +45,8 @@ namespace LorriLio.Droid
             this.SetContentView(new FrameLayout(this));
 
             this.context = new AndroidApplicationContext(this, new SolutionManager(SolutionManager.DefaultPath));
+            Backgrounding.ZaltanoBackground.Instance.Context = this;
+            Backgrounding.ZaltanoBackground.Instance.IsBinded = true;
             this.SolutionApplication = this.context.LoadSolution();
 
             var uri = this.Intent?.Data;
@@ -74,6 +82,18 @@ namespace LorriLio.Droid
             ((SensorManager)this.GetSystemService(SensorService)).UnregisterListener(this.shakeListener);
             this.SolutionApplication.OnBackground();
             base.OnPause();
+        }
+
+        protected override void OnDestroy()
+        {
+            Backgrounding.ZaltanoBackground.Instance.IsBinded = false;
+            base.OnDestroy();
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            this.GpsPermissionIsSeted?.Invoke(this, grantResults.Length > 0 && Array.TrueForAll(grantResults, r => r == Android.Content.PM.Permission.Granted));
         }
 
         /// <summary>

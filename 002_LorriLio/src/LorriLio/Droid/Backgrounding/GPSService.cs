@@ -10,6 +10,7 @@ using LorriLio.Droid.Providers;
 
 namespace LorriLio.Droid.Backgrounding
 {
+    using Log = Android.Util.Log; // here, not above: the namespace LorriLio.Log would hide it
     /// <summary>
     /// Wraps the fused location provider behind a Start/Stop pair; every member is a no-op when
     /// Google Play Services was unavailable at construction.

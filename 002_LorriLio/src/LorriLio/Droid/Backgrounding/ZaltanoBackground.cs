@@ -10,6 +10,7 @@ using LorriLio.Droid.DbEngine;
 
 namespace LorriLio.Droid.Backgrounding
 {
+    using Log = Android.Util.Log; // here, not above: the namespace LorriLio.Log would hide it
     /// <summary>
     /// Process-wide singleton that runs the periodic state callback and the GPS service, and
     /// re-registers with the monitoring server whenever Context is set.
@@ -25,6 +26,7 @@ namespace LorriLio.Droid.Backgrounding
         private class TaskInterval : Java.Util.TimerTask
         {
             private ZaltanoBackground _zaltanoService;
+            private static TaskInterval _current;
 
             private TaskInterval(ZaltanoBackground zaltanoSerive)
             {
@@ -54,7 +56,7 @@ namespace LorriLio.Droid.Backgrounding
 
             /// <summary>
             /// Does not cancel the pending task; the chain ends when that task next runs and sees
-            /// Enabled false.
+            /// Enabled false, or that a later Start has begun another chain.
             /// </summary>
             public static void Stop()
             {
@@ -63,6 +65,8 @@ namespace LorriLio.Droid.Backgrounding
 
             public override void Run()
             {
+                if (this != _current)
+                    return;
                 if (Enabled)
                 {
                     _zaltanoService.UpdateState?.Invoke(_zaltanoService.IsBinded);
@@ -78,7 +82,8 @@ namespace LorriLio.Droid.Backgrounding
                 {
                     // A new Timer (and its thread) is created for every tick; UpdateInterval is
                     // read at that moment, so changes take effect from the next tick.
-                    new Java.Util.Timer().Schedule(new TaskInterval(zaltanoSerive), UpdateInterval);
+                    _current = new TaskInterval(zaltanoSerive);
+                    new Java.Util.Timer().Schedule(_current, UpdateInterval);
                 }
             }
         }

@@ -190,7 +190,7 @@ namespace LorriLio.ClientModel3.ZALTANO
                 var interval = TimeSpan.Zero;
                 // The GPS state is read before Register, because Register may call Unregister,
                 // which stops GPS; tracking is then restarted with the saved parameters.
-                BackgroundService.LoadSettingsGPS(ref locationEnabled, ref minDistance, ref interval);
+                BackgroundService.LoadSettingsGPS(out locationEnabled, out minDistance, out interval);
 
                 var storedSettings = LoadSettings(out _);
                 Register(ServiceSettings.UserId, storedSettings.Description, storedSettings.Server, storedSettings.Port);

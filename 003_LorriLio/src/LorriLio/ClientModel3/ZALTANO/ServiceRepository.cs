@@ -6,7 +6,7 @@ namespace LorriLio.ClientModel3.ZALTANO
     using System.Data.SqlTypes;
     using System.Globalization;
     using System.Text;
-    using Application.DbEngine;
+    using LorriLio.Application.DbEngine;
     using Common.Application.Tracking;
     using Common.DbEngine;
 
