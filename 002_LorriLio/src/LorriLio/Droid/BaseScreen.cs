@@ -37,6 +37,12 @@ namespace LorriLio.Droid
         /// </summary>
         internal Backgrounding.BackgroundService BackgroundService => Backgrounding.BackgroundService.Instance;
 
+        /// <summary>
+        /// Raised with the user's answer to a request for the location permissions: true when all
+        /// were granted.
+        /// </summary>
+        public event EventHandler<bool> GpsPermissionIsSeted;
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
@@ -48,6 +54,8 @@ namespace LorriLio.Droid
             LorriLio.Application.Controls.ControlsContext.Current = new LorriLio.Droid.Controls.ControlsContext3();
             LorriLio.Application.BusinessProcess.BusinessProcessContext.Current = new LorriLio.Application.BusinessProcess.BusinessProcessContext();
             LorriLio.Application.StyleSheet.StyleSheetContext.Current = new LorriLio.Application.StyleSheet.StyleSheetContext(this.Resources.DisplayMetrics.Density);
+            Backgrounding.ZaltanoBackground.Instance.Context = this;
+            Backgrounding.ZaltanoBackground.Instance.IsBinded = true;
             this.SolutionApplication = this.context.LoadSolution();
 
             var uri = this.Intent?.Data;
@@ -84,6 +92,18 @@ namespace LorriLio.Droid
             ((SensorManager)this.GetSystemService(SensorService)).UnregisterListener(this.shakeListener);
             this.SolutionApplication.OnBackground();
             base.OnPause();
+        }
+
+        protected override void OnDestroy()
+        {
+            Backgrounding.ZaltanoBackground.Instance.IsBinded = false;
+            base.OnDestroy();
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            this.GpsPermissionIsSeted?.Invoke(this, grantResults.Length > 0 && Array.TrueForAll(grantResults, r => r == Android.Content.PM.Permission.Granted));
         }
 
         /// <summary>
