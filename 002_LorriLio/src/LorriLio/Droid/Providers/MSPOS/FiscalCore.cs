@@ -1283,7 +1283,7 @@ namespace LorriLio.Droid.Providers.MSPOS
                 ErrCode = -1;
                 var desc = GetDescription(errCode, Message);
                 var ext_desc = string.Empty;
-                // The extended code is only translated for the three EXT_* kinds. For any other
+                // The extended code is only translated for the status, hardware and printer kinds. For any other
                 // kind ext_desc stays empty, while the raw ExtErrCode is still passed on.
                 switch (errCode)
                 {
