@@ -18,20 +18,17 @@ using Newtonsoft.Json.Linq;
 
 namespace ChatHub
 {
-    public class HubServer : IDisposable
+    public class HubServer : StandIn.BasicAuthHttpServer
     {
         private const string HubName = "MainHub";
 
-        private readonly HttpListener listener = new HttpListener();
-        private readonly IDictionary<string, string> users;
         private readonly ConcurrentDictionary<string, Connection> connections = new ConcurrentDictionary<string, Connection>();
         private long cursor;
 
         public HubServer(int port, IDictionary<string, string> users)
+            : base(port, users)
         {
-            this.users = users;
             this.Url = string.Format("http://127.0.0.1:{0}/signalr", port);
-            this.listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
         }
 
         /// <summary>
@@ -39,37 +36,15 @@ namespace ChatHub
         /// </summary>
         public string Url { get; }
 
-        public void Start()
+        public override void Dispose()
         {
-            this.listener.Start();
-            Task.Run(this.Listen);
-        }
-
-        public void Dispose()
-        {
-            this.listener.Close();
+            base.Dispose();
             foreach (var connection in this.connections.Values)
                 connection.Close();
         }
 
-        private async Task Listen()
-        {
-            while (this.listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = await this.listener.GetContextAsync();
-                }
-                catch (Exception) when (!this.listener.IsListening)
-                {
-                    return;
-                }
-                var _ = Task.Run(() => this.Handle(context));
-            }
-        }
 
-        private void Handle(HttpListenerContext context)
+        protected override void Handle(HttpListenerContext context)
         {
             var request = context.Request;
             try
@@ -134,15 +109,6 @@ namespace ChatHub
             }
         }
 
-        private string Authenticate(HttpListenerRequest request)
-        {
-            var header = request.Headers["Authorization"];
-            if (header == null || !header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
-                return null;
-            var pair = Encoding.ASCII.GetString(Convert.FromBase64String(header.Substring(6).Trim())).Split(new[] { ':' }, 2);
-            string password;
-            return pair.Length == 2 && this.users.TryGetValue(pair[0], out password) && password == pair[1] ? pair[0] : null;
-        }
 
         private void Negotiate(HttpListenerContext context, string user, string url)
         {

@@ -16,19 +16,16 @@ using Gcm.Client;
 
 namespace PushServer
 {
-    public class NotificationServer : IDisposable
+    public class NotificationServer : StandIn.BasicAuthHttpServer
     {
-        private readonly HttpListener listener = new HttpListener();
         private readonly string senderId;
-        private readonly IDictionary<string, string> users;
         private readonly List<Registration> registrations = new List<Registration>();
 
         public NotificationServer(int port, string senderId, IDictionary<string, string> users)
+            : base(port, users)
         {
             this.senderId = senderId;
-            this.users = users;
             this.Url = string.Format("http://127.0.0.1:{0}", port);
-            this.listener.Prefixes.Add(this.Url + "/");
         }
 
         public string Url { get; }
@@ -45,35 +42,8 @@ namespace PushServer
             }
         }
 
-        public void Start()
-        {
-            this.listener.Start();
-            Task.Run(this.Listen);
-        }
 
-        public void Dispose()
-        {
-            this.listener.Close();
-        }
-
-        private async Task Listen()
-        {
-            while (this.listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = await this.listener.GetContextAsync();
-                }
-                catch (Exception) when (!this.listener.IsListening)
-                {
-                    return;
-                }
-                var _ = Task.Run(() => this.Handle(context));
-            }
-        }
-
-        private void Handle(HttpListenerContext context)
+        protected override void Handle(HttpListenerContext context)
         {
             var request = context.Request;
             try
@@ -116,15 +86,6 @@ namespace PushServer
             }
         }
 
-        private string Authenticate(HttpListenerRequest request)
-        {
-            var header = request.Headers["Authorization"];
-            if (header == null || !header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
-                return null;
-            var pair = Encoding.ASCII.GetString(Convert.FromBase64String(header.Substring(6).Trim())).Split(new[] { ':' }, 2);
-            string password;
-            return pair.Length == 2 && this.users.TryGetValue(pair[0], out password) && password == pair[1] ? pair[0] : null;
-        }
 
         private void Register(HttpListenerContext context, string user)
         {
