@@ -32,7 +32,11 @@ namespace LorriLio.Tests
         [Fact]
         public void ScriptMethodSeesAndSetsItsFields()
         {
-            Solutions.Start(@"
+            var directory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetTempPath();
+            try
+            {
+                Solutions.Start(@"
 namespace T
 {
     public class Counter : LorriLio.ClientModel3.Thread
@@ -41,8 +45,14 @@ namespace T
         private string note;
         public void Add(int n) { Count += n; note = ""added "" + n; }
         public Counter Make() { return new Counter(); }
+        public object Db = new LorriLio.ClientModel3.Database();
     }
 }");
+            }
+            finally
+            {
+                Environment.CurrentDirectory = directory;
+            }
             var counter = (LorriLio.ClientModel3.Thread)SolutionContext.CreateInstance("T.Counter");
             var co = counter.GetClassObject();
             SolutionContext.Invoke(co, "Add", 3);

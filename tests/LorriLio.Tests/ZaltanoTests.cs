@@ -232,7 +232,7 @@ Service.SendMessageEx(new ClientCustomMessage {{ Text = ""Late"" }});");
                     var result = await answer.Task;
                     Assert.False(result.Result);
                     Assert.Equal("Workspace " + user + " is not registered", result.Error.Message);
-                    WaitFor(() => File.ReadAllText(LorriLio.Application.Log.LogManager.Logger.LogFile).Contains("ZALTANO process message from server failed: System.Exception: Workspace " + user));
+                    WaitFor(() => File.Exists(LorriLio.Application.Log.LogManager.Logger.LogFile) && File.ReadAllText(LorriLio.Application.Log.LogManager.Logger.LogFile).Contains("ZALTANO process message from server failed: System.Exception: Workspace " + user));
 
                     lock (ws)
                         ws.Registrations = 1;

@@ -110,7 +110,7 @@ namespace LorriLio.ILInterpreter
                                 continue;
                             if (plain && method.IsConstructor && instruction.OpCode == OpCodes.Call && target.Name == ".ctor" && target.DeclaringType.FullName == "System.Object")
                                 instruction.Operand = classObjectCtor;
-                            else if (instruction.OpCode == OpCodes.Newobj && target.DeclaringType.Resolve()?.Module == module && !target.DeclaringType.IsValueType)
+                            else if (instruction.OpCode == OpCodes.Newobj && target.DeclaringType.Scope == module && !target.DeclaringType.IsValueType)
                             {
                                 il.InsertAfter(instruction, il.Create(OpCodes.Call, attach));
                                 il.InsertAfter(instruction, il.Create(OpCodes.Dup));
