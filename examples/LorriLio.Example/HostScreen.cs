@@ -65,7 +65,7 @@ namespace LorriLio.Example
         }
 
         /// <summary>
-        /// One line a view, indented by depth: type, #id, "text", visibility when not visible, size
+        /// One line a view, indented by depth: type, #id, "text", checked, visibility when not visible, size
         /// and place in its parent in pixels, text colour and background.
         /// </summary>
         public void PrintScreen(TextWriter writer)
@@ -83,6 +83,8 @@ namespace LorriLio.Example
             var text = view as TextView;
             if (text != null)
                 line.Append(" \"").Append(text.Text).Append('"');
+            if ((view as CompoundButton)?.Checked == true)
+                line.Append(" checked");
             if (view.Visibility != ViewStates.Visible)
                 line.Append(' ').Append(view.Visibility.ToString().ToLowerInvariant());
             line.AppendFormat(" {0}x{1} at {2},{3}", view.Width, view.Height, view.Left, view.Top);

@@ -29,8 +29,10 @@ namespace LorriLio.Tests
         public class Order { public int Amount = 7; }
         public Order order = new Order();
         private TextView echo;
+        private Component extra;
+        private CheckBox agree;
         public void Changed(object sender, EventArgs e) { echo.Text = ""amount "" + order.Amount; }",
-                @"<VerticalLayout><EditText Id=""amount"" Value=""$order.Amount"" Mask=""999"" Required=""true"" OnChange=""Changed"" /><TextView Id=""echo"" /></VerticalLayout>",
+                @"<VerticalLayout><EditText Id=""amount"" Value=""$order.Amount"" Mask=""999"" Required=""true"" OnChange=""Changed"" /><TextView Id=""echo"" /><Component Id=""extra"" /><CheckBox Id=""agree"" /></VerticalLayout>",
                 string.Empty,
                 @"Screen.SetData(new Dictionary<string, object> { { ""order"", Screen.order } });");
             var field = (Android.Widget.EditText)host.FindView("amount");
@@ -50,6 +52,9 @@ namespace LorriLio.Tests
                 field.ClearFocus();
             });
             Assert.Equal("Required", field.Error);
+
+            Assert.IsType<Component>(Screens.Field("extra"));
+            Assert.True(host.Tap("agree") && ((CheckBox)Screens.Field("agree")).Checked);
         }
 
         [Fact]

@@ -116,10 +116,13 @@ namespace Android.Views
 			return OnTouchEvent (e);
 		}
 
-		/// <summary>A press is a down then an up; the up clicks an enabled view that has a Click handler.</summary>
+		/// <summary>Clickable views take touches: one with a Click handler, or a compound button.</summary>
+		public virtual bool Clickable => Click != null;
+
+		/// <summary>A press is a down then an up; the up clicks an enabled, clickable view.</summary>
 		public virtual bool OnTouchEvent (MotionEvent e)
 		{
-			if (Click == null) return false;
+			if (!Clickable) return false;
 			if (e.Action == MotionEventActions.Down) pressed = true;
 			else if (e.Action == MotionEventActions.Cancel) pressed = false;
 			else if (e.Action == MotionEventActions.Up && pressed) {

@@ -130,6 +130,8 @@ namespace Android.Widget
 		public void Toggle () => Checked = !Checked;
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
+		public override bool Clickable => true;
+
 		public override bool PerformClick ()
 		{
 			Toggle ();

@@ -22,7 +22,8 @@ namespace LorriLio.Application.BusinessProcess
     /// read from the value stack, "$Name()" is the screen's function; on a DataBind property
     /// "$name.Member" binds the control to that member, and the control shows its value at once. A
     /// child element is added with AddChild, or, when the parent is no container, set to the
-    /// parent's property of its type. Each control gets its native view as it is made.
+    /// parent's property of its type; a component (no native control) is kept by its id alone, not
+    /// added to a control. Each control gets its native view as it is made.
     /// </summary>
     public class ScreenFactory : IScreenFactory
     {
@@ -107,6 +108,8 @@ namespace LorriLio.Application.BusinessProcess
             foreach (var child in element.Elements())
             {
                 var item = this.Create(child, bag, stack, func);
+                if (item is IComponent && obj is IWrappedControl3)
+                    continue;
                 var container = obj as IContainer;
                 if (container != null)
                 {
