@@ -137,7 +137,7 @@ namespace T
         [Fact]
         public void TappingALocalNotificationReachesTheSolution()
         {
-            Start();
+            var host = Start();
             global::ClientModel3.MD.LocalNotification.Notify("Order", "Order 7 is ready", "order:7");
             var notification = NotificationManager.Posted.Last().Notification;
             Assert.Equal("Order", notification.Title);
@@ -145,6 +145,11 @@ namespace T
             notification.ContentIntent.Send();
             new Instrumentation().WaitForIdleSync();
             Assert.Contains("Clicked order:7", Calls);
+
+            // After Back, the tap starts the activity afresh with the notification's intent.
+            host.Stop();
+            Start(notification.ContentIntent.Intent);
+            Assert.Equal(new[] { "OnCreate", "OnStart", "Clicked order:7" }, Calls);
         }
 
         [Fact]

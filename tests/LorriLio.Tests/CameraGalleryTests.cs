@@ -31,6 +31,8 @@ namespace LorriLio.Tests
             var picture = BitmapFactory.DecodeFile(IOContext.Current.TranslateLocalPath("/private/photos/a.png"));
             Assert.Equal(100, picture.Width);
             Assert.Equal(75, picture.Height);
+            Assert.True(Result(done => Camera.MakeSnapshot("/private/photos/a.jpg", 100, done, null)));
+            Assert.Equal(75, BitmapFactory.DecodeFile(IOContext.Current.TranslateLocalPath("/private/photos/a.jpg")).Height);
         }
 
         [Fact]

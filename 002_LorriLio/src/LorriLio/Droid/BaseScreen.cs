@@ -73,6 +73,7 @@ namespace LorriLio.Droid
             {
                 this.started = true;
                 this.SolutionApplication.OnStart();
+                this.NotificationClicked(this.Intent);
             }
         }
 
@@ -107,12 +108,18 @@ namespace LorriLio.Droid
         }
 
         /// <summary>
-        /// A tap on the app's notification brings its message here.
+        /// A tap on the app's notification brings its message here while the activity runs, or to
+        /// the start of a new one.
         /// </summary>
         protected override void OnNewIntent(Intent intent)
         {
             base.OnNewIntent(intent);
-            var message = intent.GetStringExtra("ADDITIONAL_INFO");
+            this.NotificationClicked(intent);
+        }
+
+        private void NotificationClicked(Intent intent)
+        {
+            var message = intent?.GetStringExtra("ADDITIONAL_INFO");
             if (message != null)
                 this.SolutionApplication.OnLocalNotificationClicked(message);
         }

@@ -31,7 +31,7 @@ namespace LorriLio.Droid.Providers
 
         /// <summary>
         /// Writes the picture with its longer side brought down to size, as PNG for a ".png" path and
-        /// as JPEG otherwise.
+        /// as JPEG otherwise; the file is written only once the picture is encoded.
         /// </summary>
         internal static bool Save(Bitmap picture, int size, string path)
         {
@@ -42,12 +42,15 @@ namespace LorriLio.Droid.Providers
             var scale = Math.Min(1.0, (double)size / Math.Max(picture.Width, picture.Height));
             var scaled = Bitmap.CreateScaledBitmap(picture, Math.Max(1, (int)Math.Round(picture.Width * scale)), Math.Max(1, (int)Math.Round(picture.Height * scale)), true);
             var png = ".png".Equals(System.IO.Path.GetExtension(path), StringComparison.OrdinalIgnoreCase);
+            var encoded = new MemoryStream();
+            if (!scaled.Compress(png ? Bitmap.CompressFormat.Png : Bitmap.CompressFormat.Jpeg, 90, encoded))
+            {
+                return false;
+            }
             try
             {
-                using (var file = File.Create(path))
-                {
-                    return scaled.Compress(png ? Bitmap.CompressFormat.Png : Bitmap.CompressFormat.Jpeg, 90, file);
-                }
+                File.WriteAllBytes(path, encoded.ToArray());
+                return true;
             }
             catch (IOException)
             {
