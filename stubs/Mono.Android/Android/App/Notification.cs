@@ -45,7 +45,6 @@ namespace Android.App
 		}
 
 		public void Cancel (int id) { lock (Posted) Posted.RemoveAll (p => p.Id == id); }
-		public void CancelAll () { lock (Posted) Posted.Clear (); }
 	}
 
 	[Flags]
@@ -68,7 +67,6 @@ namespace Android.App
 		public Intent Intent { get; }
 		public int RequestCode { get; }
 		public PendingIntentFlags Flags { get; }
-		public string CreatorPackage => Context.PackageName;
 
 		/// <summary>
 		/// Delivers the intent: a running activity of the target class gets OnNewIntent on the main thread

@@ -84,7 +84,6 @@ namespace Android.Content
 		static volatile string text;
 		ClipboardManager () { }
 		public string Text { get => text; set => text = value; }
-		public bool HasText => !string.IsNullOrEmpty (text);
 	}
 
 	public abstract class BroadcastReceiver : Java.Lang.Object

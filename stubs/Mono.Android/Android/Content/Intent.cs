@@ -18,16 +18,11 @@ namespace Android.Content
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionDial = "android.intent.action.DIAL";
-		public const string ActionCall = "android.intent.action.CALL";
-		public const string ActionSend = "android.intent.action.SEND";
-		public const string ActionSendto = "android.intent.action.SENDTO";
 		public const string ActionPick = "android.intent.action.PICK";
 		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
-		public const string ActionBootCompleted = "android.intent.action.BOOT_COMPLETED";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string ExtraText = "android.intent.extra.TEXT";
-		public const string ExtraSubject = "android.intent.extra.SUBJECT";
 
 		Bundle extras;
 
@@ -68,9 +63,6 @@ namespace Android.Content
 		public Intent PutExtra (string name, bool value) { Ext.PutBoolean (name, value); return this; }
 		public bool HasExtra (string name) => extras != null && extras.ContainsKey (name);
 		public string GetStringExtra (string name) => extras?.GetString (name);
-		public int GetIntExtra (string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt (name, defaultValue);
-		public long GetLongExtra (string name, long defaultValue) => extras == null ? defaultValue : extras.GetLong (name, defaultValue);
-		public bool GetBooleanExtra (string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean (name, defaultValue);
 
 		/// <summary>The activity that would answer this intent, or null when none is installed (see PackageManager.InstalledPackages).</summary>
 		public ComponentName ResolveActivity (Android.Content.PM.PackageManager pm) => pm.Resolve (this);

@@ -19,12 +19,10 @@ namespace Android.Net
 
 		public string Scheme => Ssi < 0 ? null : uri.Substring (0, Ssi);
 		public bool IsHierarchical => Ssi < 0 || (uri.Length > Ssi + 1 && uri [Ssi + 1] == '/');
-		public bool IsOpaque => !IsHierarchical;
 		public bool IsRelative => Ssi < 0;
 		public string EncodedSchemeSpecificPart => Cut (Ssi + 1, Fsi);
 		public string SchemeSpecificPart => Decode (EncodedSchemeSpecificPart);
 		public string EncodedFragment => Fsi < 0 ? null : uri.Substring (Fsi + 1);
-		public string Fragment => Decode (EncodedFragment);
 
 		public string EncodedAuthority {
 			get {
@@ -66,15 +64,6 @@ namespace Android.Net
 			}
 		}
 		public string Path => Decode (EncodedPath);
-		public IList<string> PathSegments {
-			get {
-				var list = new List<string> ();
-				foreach (var s in (EncodedPath ?? "").Split ('/'))
-					if (s.Length > 0) list.Add (Decode (s));
-				return list;
-			}
-		}
-		public string LastPathSegment { get { var s = PathSegments; return s.Count == 0 ? null : s [s.Count - 1]; } }
 
 		public string EncodedQuery {
 			get {
@@ -88,7 +77,7 @@ namespace Android.Net
 
 		IEnumerable<(string Name, string Value)> QueryPairs ()
 		{
-			if (IsOpaque) throw new Java.Lang.UnsupportedOperationException ("This isn't a hierarchical URI.");
+			if (!IsHierarchical) throw new Java.Lang.UnsupportedOperationException ("This isn't a hierarchical URI.");
 			string q = EncodedQuery;
 			if (q == null) yield break;
 			foreach (var part in q.Split ('&')) {
@@ -114,14 +103,6 @@ namespace Android.Net
 			foreach (var p in QueryPairs ())
 				if (p.Name == key) return Decode (p.Value.Replace ('+', ' '));
 			return null;
-		}
-
-		public IList<string> GetQueryParameters (string key)
-		{
-			var values = new List<string> ();
-			foreach (var p in QueryPairs ())
-				if (p.Name == key) values.Add (Decode (p.Value));
-			return values;
 		}
 
 		int End (int start, string stops)

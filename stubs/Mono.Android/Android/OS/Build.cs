@@ -14,8 +14,6 @@ namespace Android.OS
 	{
 		public static string Manufacturer => "Stand-in";
 		public static string Model => "Mono";
-		public static string Brand => "Stand-in";
-		public static string Device => "mono";
 
 		public static class VERSION
 		{

@@ -173,8 +173,20 @@ namespace LorriLio.Droid.Providers
 
 		}
 
-		public IJsonObject this[int index] => CreateObject(JsonValue[index]);
+		public IJsonObject this[int index]
+		{
+			get
+			{
+				return CreateObject(JsonValue[index]);
+			}
+		}
 
-		public int Count => JsonValue.Count;
+		public int Count
+		{
+			get
+			{
+				return JsonValue.Count;
+			}
+		}
 	}
 }

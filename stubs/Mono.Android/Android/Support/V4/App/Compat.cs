@@ -30,7 +30,6 @@ namespace Android.Support.V4.App
 			public Bundle Extras => extras;
 
 			public Builder SetExtras (Bundle extras) { this.extras = extras ?? new Bundle (); return this; }
-			public Builder AddExtras (Bundle extras) { this.extras.PutAll (extras); return this; }
 			public Builder SetContentTitle (string title) { this.title = title; return this; }
 			public Builder SetContentText (string text) { this.text = text; return this; }
 			public Builder SetSmallIcon (int icon) { smallIcon = icon; return this; }
@@ -39,7 +38,6 @@ namespace Android.Support.V4.App
 			public Builder SetContentIntent (PendingIntent intent) { contentIntent = intent; return this; }
 			public Builder SetAutoCancel (bool autoCancel) { this.autoCancel = autoCancel; return this; }
 			public Builder SetPriority (int pri) { priority = pri; return this; }
-			public Builder SetWhen (long when) { this.when = when; return this; }
 
 			/// <summary>The title and text go into the notification's extras (android.title, android.text), as Android keeps them.</summary>
 			public Notification Build ()
