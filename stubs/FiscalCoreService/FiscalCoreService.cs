@@ -1,8 +1,9 @@
 // Stand-in for the MSPOS fiscal-core service, the app com.lanvarel.drivers.fiscalcore that binds for the
-// action com.lanvarel.drivers.fiscalcore.IFiscalCore. A register that is always ready: it keeps the options,
-// registration, day and receipt state it is told, answers the queries from them, prints on a paper roll
-// (Printed) and reports an error through the caller's callback only where the register would refuse the
-// step (the day or receipt is not in the state it needs).
+// action com.lanvarel.drivers.fiscalcore.IFiscalCore. A register that is always ready: it keeps the language
+// it was bound with (the bind intent's "lang" extra, "Ru-ru" when none; GetLang answers its culture, ru-RU)
+// and the options, registration, day and receipt state it is told, answers the queries from them, prints on
+// a paper roll (Printed) and reports an error through the caller's callback only where the register would
+// refuse the step (the day or receipt is not in the state it needs).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -39,12 +40,26 @@ namespace Com.Lanvarel.Drivers.Fiscalcore
 		public static FiscalCoreService Install ()
 		{
 			var service = new FiscalCoreService ();
-			Context.InstalledServices [Action] = service;
+			Context.InstalledServices [Action] = new Component (service);
 			return service;
 		}
 
 		/// <summary>The service installed last.</summary>
-		public static FiscalCoreService Installed => Context.InstalledServices.TryGetValue (Action, out var b) ? b as FiscalCoreService : null;
+		public static FiscalCoreService Installed => Context.InstalledServices.TryGetValue (Action, out var s) ? (s as Component)?.Register : null;
+
+		/// <summary>The app's service: each bind hands it the intent, and the register keeps the language named by its "lang" extra.</summary>
+		sealed class Component : Android.App.Service
+		{
+			internal readonly FiscalCoreService Register;
+
+			internal Component (FiscalCoreService register) { Register = register; }
+
+			public override Android.OS.IBinder OnBind (Intent intent)
+			{
+				Register.Keep (intent.GetStringExtra ("lang"), "Lang");
+				return Register;
+			}
+		}
 
 		/// <summary>Stand-in hook: the lines printed, in order.</summary>
 		public IList<string> Printed { get { lock (sync) return printed.ToList (); } }
@@ -99,7 +114,7 @@ namespace Com.Lanvarel.Drivers.Fiscalcore
 		public override void SelfTest (IExceptionCallback callback) => Print ("SELF TEST OK");
 		public override string GetUUID (IExceptionCallback callback) => uuid;
 		public override string GetFiscalModuleVersion (IExceptionCallback callback) => Get<string> ();
-		public override string GetLang (IExceptionCallback callback) => Option<string> ("Lang") ?? "Ru-ru";
+		public override string GetLang (IExceptionCallback callback) => CultureInfo.CreateSpecificCulture ((Option<string> ("Lang") ?? "Ru-ru").Substring (0, 2)).Name;
 		public override string GetRegNum (IExceptionCallback callback) => Get<string> ();
 		public override string GetSerial (IExceptionCallback callback) => Get<string> ();
 		public override string GetAppVersion (IExceptionCallback callback) => Get<string> ();

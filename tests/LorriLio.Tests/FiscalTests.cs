@@ -202,6 +202,7 @@ namespace T
             var status = (object[])SolutionContext.Invoke(kkm, "Status");
             Assert.InRange((DateTime)status[0], device.LocalDateTime, device.LocalDateTime.AddMinutes(1));
             Assert.InRange((DateTime)status[1], device.LocalDateTime, device.LocalDateTime.AddMinutes(1));
+            Assert.InRange(global::ClientModel3.MD.FiscalRegistrator.GetProviderInstance().GetTime(), device.LocalDateTime, device.LocalDateTime.AddMinutes(1));
             Assert.Equal(new object[] { false, 0, "No errors" }, status.Skip(2));
         }
 

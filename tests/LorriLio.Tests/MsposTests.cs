@@ -125,6 +125,9 @@ namespace T
             var pos = (global::ILInterpreter.ClassObject)SolutionContext.CreateInstance("T.Pos");
             Assert.Equal(new object[] { LorriLio.Common.Device.MSPOS.Enums.DayState.DayOpen, 1 }, (object[])SolutionContext.Invoke(pos, "OpenDay"));
             Assert.Equal(new[] { "DAY 1 OPENED", "CASHIER Ivanov" }, Printed);
+            global::ClientModel3.MD.FiscalRegistrator.FiscalRegistratorMSPOS.Lang = new System.Globalization.CultureInfo("en-US");
+            new Android.App.Instrumentation().WaitForIdleSync();
+            Assert.Equal("en-US", global::ClientModel3.MD.FiscalRegistrator.FiscalRegistratorMSPOS.Lang.Name);
         }
 
         [Fact]

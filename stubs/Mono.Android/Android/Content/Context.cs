@@ -48,10 +48,10 @@ namespace Android.Content
 		}
 
 		/// <summary>Stand-in hook: the services of other apps installed on the device, by the action that binds them.</summary>
-		public static System.Collections.Generic.IDictionary<string, Android.OS.Binder> InstalledServices { get; }
-			= new System.Collections.Concurrent.ConcurrentDictionary<string, Android.OS.Binder> ();
+		public static System.Collections.Generic.IDictionary<string, Android.App.Service> InstalledServices { get; }
+			= new System.Collections.Concurrent.ConcurrentDictionary<string, Android.App.Service> ();
 
-		/// <summary>Binds the service installed for the intent's action; the connection gets its binder (it lives in the other app) on the main thread. False when none is installed.</summary>
+		/// <summary>Binds the service installed for the intent's action: the service gets (a copy of) the intent in OnBind, and the connection gets the binder it returns (it lives in the other app) on the main thread. False when none is installed.</summary>
 		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => ServiceConnections.Bind (service, conn);
 
 		public virtual void UnbindService (IServiceConnection conn) => ServiceConnections.Unbind (conn);

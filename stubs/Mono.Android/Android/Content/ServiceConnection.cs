@@ -1,5 +1,5 @@
 // Stand-in for android.content.IServiceConnection and Context.BIND_*: binding the services that
-// Context.InstalledServices holds.
+// Context.InstalledServices holds, each handed the bind intent (Service.OnBind) for its binder.
 using System;
 using System.Collections.Generic;
 using Android.OS;
@@ -21,10 +21,11 @@ namespace Android.Content
 
 		internal static bool Bind (Intent service, IServiceConnection conn)
 		{
-			if (service.Action == null || !Context.InstalledServices.TryGetValue (service.Action, out var binder))
+			if (service.Action == null || !Context.InstalledServices.TryGetValue (service.Action, out var installed))
 				return false;
 			lock (bound) bound.Add (conn);
 			var name = service.Component ?? new ComponentName (service.Package ?? "", service.Action);
+			var binder = (Binder) installed.OnBind (new Intent (service));
 			Looper.MainLooper.Enqueue (() => conn.OnServiceConnected (name, new BinderProxy (binder)), 0);
 			return true;
 		}

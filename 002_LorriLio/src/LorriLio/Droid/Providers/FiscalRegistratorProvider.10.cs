@@ -390,12 +390,12 @@ namespace LorriLio.Droid.Providers
 		}
 
 		/// <summary>
-		/// GetTime does not enable the device before reading. The value from Get_Time().Time is
-		/// passed straight to the DateTime(long ticks) constructor, with no conversion.
+		/// GetTime does not enable the device before reading. Get_Time().Time is milliseconds since
+		/// the Unix epoch in UTC; like GetDate, it is converted to the phone's local time.
 		/// </summary>
 		public DateTime GetTime()
 		{
-			return InvokeInThreadFPTR(() =>new DateTime(_fptrProvider.Get_Time().Time));
+			return InvokeInThreadFPTR(() =>DateTimeOffset.FromUnixTimeMilliseconds(_fptrProvider.Get_Time().Time).LocalDateTime);
 		}
 
 		/// <summary>
@@ -404,7 +404,7 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetTimeAsync(ResultEventHandler<DateTime> callback)
 		{
-			var tsk = Task.Run(() => new DateTime(_fptrProvider.Get_Time().Time));
+			var tsk = Task.Run(() => DateTimeOffset.FromUnixTimeMilliseconds(_fptrProvider.Get_Time().Time).LocalDateTime);
 			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
 			{
 				callback?.Invoke(null, new ResultEventArgs<DateTime>(tsk.Result));
