@@ -1,6 +1,7 @@
 // Stand-in for the ZALTANO driver workspace server: runs WorkSpaceServer on 127.0.0.1 and queues
 // the commands read from standard input for every registered workspace.
 using System;
+using System.Globalization;
 using ZALTANO.Monitoring.DriversWorkSpace;
 
 namespace DriversWorkSpace
@@ -9,7 +10,8 @@ namespace DriversWorkSpace
     {
         /// <summary>
         /// DriversWorkSpace.exe port — commands, one a line: route NAME, removeroute, message TEXT,
-        /// clearmessages TEXT, visit POINT-GUID, register; serves until standard input ends.
+        /// clearmessages TEXT, visit POINT-GUID, register, settings NAME=VALUE..., update; serves
+        /// until standard input ends.
         /// </summary>
         public static int Main(string[] args)
         {
@@ -36,6 +38,9 @@ namespace DriversWorkSpace
                         case "clearmessages": message = new UpdateMessagesList { Message = new Message { Id = Guid.NewGuid(), Text = text }, UpdateType = UpdateType.Clear }; break;
                         case "visit": message = Guid.TryParse(text, out var point) ? new UpdatePointVisiting { RoutePointId = point } : null; break;
                         case "register": message = new NeedRegister(); break;
+                        // The pairs are checked here; each workspace gets its own settings below.
+                        case "settings": message = Change(new Settings(), text) != null ? new UpdateSettings() : null; break;
+                        case "update": message = new UpdateSoftware(); break;
                         default: message = null; break;
                     }
                     if (message == null)
@@ -46,11 +51,38 @@ namespace DriversWorkSpace
                     foreach (var workSpace in server.WorkSpaces)
                     {
                         if (workSpace.Registrations > 0)
-                            workSpace.Queue(message);
+                            workSpace.Queue(message is UpdateSettings ? new UpdateSettings { Settings = Change(workSpace.Settings, text) } : message);
                     }
                 }
             }
             return 0;
+        }
+
+        /// <summary>
+        /// A copy of the settings with the NAME=VALUE pairs (Settings' property names) set; null
+        /// when a pair names no property or its value does not convert.
+        /// </summary>
+        private static Settings Change(Settings settings, string pairs)
+        {
+            var changed = new Settings();
+            foreach (var property in typeof(Settings).GetProperties())
+                property.SetValue(changed, property.GetValue(settings));
+            foreach (var pair in pairs.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var nameValue = pair.Split(new[] { '=' }, 2);
+                var property = typeof(Settings).GetProperty(nameValue[0]);
+                if (property == null || nameValue.Length < 2)
+                    return null;
+                try
+                {
+                    property.SetValue(changed, Convert.ChangeType(nameValue[1], property.PropertyType, CultureInfo.InvariantCulture));
+                }
+                catch (Exception e) when (e is FormatException || e is OverflowException)
+                {
+                    return null;
+                }
+            }
+            return changed;
         }
     }
 }

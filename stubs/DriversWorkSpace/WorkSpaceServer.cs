@@ -1,9 +1,9 @@
 // Stand-in for the ZALTANO driver workspace server: the WCF service IDataExchange_ClientVer_1_1
 // (SOAP over BasicHttpBinding at http://127.0.0.1:port/DriversWorkSpace/). It registers
 // workspaces, hands each one the server messages queued for it until it confirms them, and keeps
-// what workspaces send: messages, custom messages, service messages and GPS data (SendRawData:
-// base64 of gzipped XML, kept as its MonitoringData elements). A workspace that is not
-// registered gets a failed response.
+// and prints what workspaces send: confirmations, messages, custom messages, service messages and
+// GPS data (SendRawData: base64 of gzipped XML, kept as its MonitoringData elements). A workspace
+// that is not registered gets a failed response.
 // Mono's ServiceHost leaves a TransactionScope current on the thread that opens or closes it (a
 // SQLite connection first used there would join that transaction), so the host is opened and
 // closed on a thread of its own.
@@ -96,6 +96,8 @@ namespace DriversWorkSpace
         {
             return this.Call(idWorkSpace, w =>
             {
+                foreach (var id in idMessages)
+                    Console.WriteLine("Confirmed {0} {1} from {2}", w.Queued.Find(m => m.Id == id)?.GetType().Name ?? "unqueued message", id, idWorkSpace);
                 w.Queued.RemoveAll(m => idMessages.Contains(m.Id));
                 w.Confirmed.AddRange(idMessages);
                 return new ServerResponse();
@@ -107,6 +109,7 @@ namespace DriversWorkSpace
             return this.Call(idWorkSpace, w =>
             {
                 w.Messages.Add(idMessage);
+                Console.WriteLine("Message {0} from {1}", idMessage, idWorkSpace);
                 return new ServerResponse();
             });
         }
@@ -116,6 +119,7 @@ namespace DriversWorkSpace
             return this.Call(idWorkSpace, w =>
             {
                 w.CustomMessages.Add(clientMessage);
+                Console.WriteLine("Custom message from {0}: {1}", idWorkSpace, clientMessage.Text);
                 return new ServerResponse();
             });
         }
@@ -124,8 +128,12 @@ namespace DriversWorkSpace
         {
             return this.Call(idWorkSpace, w =>
             {
+                List<XElement> data;
                 using (var zip = new GZipStream(new MemoryStream(Convert.FromBase64String(monitoringRawDataBase64)), CompressionMode.Decompress))
-                    w.MonitoringData.AddRange(XDocument.Load(zip).Root.Elements("MonitoringData"));
+                    data = XDocument.Load(zip).Root.Elements("MonitoringData").ToList();
+                foreach (var d in data)
+                    Console.WriteLine("GPS from {0}: {1},{2} at {3}", idWorkSpace, (string)d.Element("Latitude"), (string)d.Element("Longitude"), (string)d.Element("Time"));
+                w.MonitoringData.AddRange(data);
                 return new ServerResponse();
             });
         }
@@ -135,6 +143,8 @@ namespace DriversWorkSpace
             return this.Call(idWorkSpace, w =>
             {
                 w.ServiceMessages.AddRange(messages);
+                foreach (var m in messages)
+                    Console.WriteLine("Service message from {0}", idWorkSpace);
                 return new ServerResponse();
             });
         }
