@@ -82,10 +82,14 @@ namespace LorriLio.Droid.Backgrounding
         public void Stop()
         {
             // Updates can only be removed while connected; if the client is still connecting,
-            // nothing is removed or disconnected.
+            // the pending connection is only disconnected.
             if (_googlePlayServicesInstalled && _googleApiClient.IsConnected)
             {
                 LocationServices.FusedLocationApi.RemoveLocationUpdates(_googleApiClient, _locationListener);
+                _googleApiClient.Disconnect();
+            }
+            else if (_googlePlayServicesInstalled && _googleApiClient.IsConnecting)
+            {
                 _googleApiClient.Disconnect();
             }
         }
