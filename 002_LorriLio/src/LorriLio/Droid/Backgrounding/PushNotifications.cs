@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.IO.Compression;
 using System.Linq;
+using System.Security;
 using System.Text;
 using System.Threading;
 using Android.Content;
@@ -178,10 +179,9 @@ namespace LorriLio.Droid.Backgrounding
             string recipients = recipientsIds.Aggregate(string.Empty,
                 (res, elem) => res + string.Format("<Recipients>{0}</Recipients>", elem));
             
-            // Values are inserted as raw text, so XML special characters in message or additional
-            // info reach the server unescaped.
+            // Message and additional info are XML-escaped before being inserted into the body.
             string data = string.Format("<Message><Data>{0}</Data><AdditionalInfo>{1}</AdditionalInfo>{2}</Message>",
-                   message, additionalInfo, recipients);
+                   SecurityElement.Escape(message), SecurityElement.Escape(additionalInfo), recipients);
             byte[] sdata = Encoding.UTF8.GetBytes(data);
             request.ContentLength = sdata.Length;
 
