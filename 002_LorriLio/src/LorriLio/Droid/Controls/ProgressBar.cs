@@ -89,11 +89,15 @@ namespace LorriLio.Droid.Controls
                 UpdateBackground(CurrentStyleSheet.Background(this, styleBound));
                 ClipDrawable progressDrawable = null;
                 ITextColor textColor;
-                // The fill color comes from the text color style and is rebuilt only when that
-                // style is present.
+                // The fill color comes from the text color style; without that style the current
+                // fill is kept.
                 if (style.TryGet(out textColor))
                 {
                     UpdateForeground(textColor.ToColorOrTransparent());
+                    progressDrawable = new ClipDrawable(_foreground, GravityFlags.Left, ClipDrawableOrientation.Horizontal);
+                }
+                else if (_foreground != null)
+                {
                     progressDrawable = new ClipDrawable(_foreground, GravityFlags.Left, ClipDrawableOrientation.Horizontal);
                 }
                 if (_background != null || progressDrawable != null)
