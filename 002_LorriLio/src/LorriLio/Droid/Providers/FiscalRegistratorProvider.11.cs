@@ -10,18 +10,16 @@ namespace LorriLio.Droid.Providers
 	{
 		public async void GetWiFiConnectionTypeAsync(ResultEventHandler<int> callback)
 		{
-			// The async variants run the driver call on a thread-pool task rather than through
-			// InvokeInThreadFPTR, and they do not call Put_DeviceEnabled first. They rely on the
-			// device already being enabled by an earlier synchronous call.
-			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiConnectionType(); });
+			// The async variants run their synchronous form on a thread-pool task, so the driver
+			// call goes through InvokeInThreadFPTR after Put_DeviceEnabled.
+			var tsk = Task.Run(() => GetWiFiConnectionType());
 			// WhenAny only stops waiting after OperationTimeout. It does not cancel the driver
 			// call, which keeps running in the background and whose result is dropped. A later
-			// call can therefore reach the driver while the earlier one is still in progress.
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			// call therefore runs on the driver thread only after the earlier one has finished.
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
-				// Reached only when the driver task finished first. If the driver call threw,
-				// tsk.Result rethrows it wrapped in an AggregateException, and the callback is not
-				// invoked. The sender argument is always null.
+				// Reached only when the driver task ran to completion first. If the driver call
+				// threw, the callback gets -1 below. The sender argument is always null.
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
 			else
@@ -54,8 +52,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetWiFiDeviceAsync(ResultEventHandler<long> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiDevice(); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetWiFiDevice());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<long>(tsk.Result));
 			}
@@ -82,8 +80,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetWiFiModeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiMode(); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetWiFiMode());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -108,8 +106,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetWiFiPortAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiPort(); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetWiFiPort());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -134,8 +132,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetWiFiStatusAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Get_WiFiStatus(); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetWiFiStatus());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -159,12 +157,12 @@ namespace LorriLio.Droid.Providers
 		}
 
 		/// <summary>
-		/// Reports -1 on timeout. The device is not enabled first, unlike in GetWidth.
+		/// Reports -1 on timeout.
 		/// </summary>
 		public async void GetWidthAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Get_Width(); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetWidth());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -188,12 +186,12 @@ namespace LorriLio.Droid.Providers
 		}
 
 		/// <summary>
-		/// Reports -1 on timeout. The device is not enabled first, unlike in GetWriteSize.
+		/// Reports -1 on timeout.
 		/// </summary>
 		public async void GetWriteSizeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Get_WriteSize(); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetWriteSize());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -223,8 +221,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutAlignmentAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_Alignment(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutAlignment(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -253,8 +251,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodeAsync(string p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_Barcode(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcode(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -285,8 +283,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodeColumnsAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeColumns(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeColumns(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -311,8 +309,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodeControlCodeAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeControlCode(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeControlCode(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -334,8 +332,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeCorrectionAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeCorrection(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeCorrection(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -360,8 +358,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodeDeferredPrintAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeDeferredPrint(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeDeferredPrint(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -383,8 +381,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeEncodingAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeEncoding(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeEncoding(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -409,8 +407,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodeEncodingModeAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeEncodingMode(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeEncodingMode(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -432,8 +430,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeInvertAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeInvert(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeInvert(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -455,8 +453,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeNumberAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeNumber(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeNumber(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -478,8 +476,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeOverlayAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeOverlay(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeOverlay(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -501,8 +499,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodePackingModeAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodePackingMode(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodePackingMode(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -527,8 +525,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodePixelProportionsAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodePixelProportions(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodePixelProportions(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -550,8 +548,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodePrintTypeAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodePrintType(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodePrintType(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -573,8 +571,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeProportionsAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeProportions(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeProportions(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -596,8 +594,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeRowsAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeRows(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeRows(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -623,8 +621,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodeTypeAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeType(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeType(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -646,8 +644,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeUseCodeWordsAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseCodeWords(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeUseCodeWords(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -669,8 +667,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeUseColumnsAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseColumns(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeUseColumns(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -692,8 +690,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeUseCorrectionAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseCorrection(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeUseCorrection(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -715,8 +713,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeUseProportionsAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseProportions(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeUseProportions(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -738,8 +736,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutBarcodeUseRowsAsync(bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeUseRows(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeUseRows(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -764,8 +762,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutBarcodeVersionAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => { return _fptrProvider.Put_BarcodeVersion(p0); });
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => PutBarcodeVersion(p0));
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
