@@ -15,19 +15,18 @@ namespace LorriLio.Droid.Providers
     {
         /// <summary>
         /// Async void, so exceptions after the await cannot be observed by the caller. If the
-        /// driver call throws, tsk.Result rethrows it wrapped in an AggregateException from this
-        /// method instead of invoking the callback. The callback gets a null sender and may run on
-        /// a pool thread rather than the caller's thread.
+        /// driver call throws, the callback receives -1, as on a timeout. The callback gets a null
+        /// sender and may run on a pool thread rather than the caller's thread.
         /// </summary>
         public async void PutBottomMarginAsync(int p0, ResultEventHandler<int> callback)
         {
-            // The Async variants call the driver directly with Task.Run instead of going through
-            // InvokeInThreadFPTR, and they do not enable the device before writing.
-            var tsk = Task.Run(() => _fptrProvider.Put_BottomMargin(p0));
-            // On timeout the driver call keeps running on the pool thread and is never cancelled,
-            // so its result is discarded and a later call can overlap it. The caller cannot tell a
-            // timeout from a driver result of -1, since both arrive as -1.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            // This runs the synchronous setter from a pool thread, so the device is enabled and
+            // the value written on the FPTR thread.
+            var tsk = Task.Run(() => PutBottomMargin(p0));
+            // On timeout the driver call keeps running and is never cancelled, so its result is
+            // discarded. The caller cannot tell a timeout from a driver result of -1, since both
+            // arrive as -1.
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
