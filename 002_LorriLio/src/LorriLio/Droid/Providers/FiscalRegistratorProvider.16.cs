@@ -16,16 +16,16 @@ namespace LorriLio.Droid.Providers
 		private static global::ClientModel3.MT.ThreadQueues _threadQueues = new global::ClientModel3.MT.ThreadQueues();
 
 		/// <summary>
-		/// Runs the driver call on the thread pool and races it against OperationTimeout. The
-		/// callback gets the driver's return value, or -1 when the timeout ends first. The sender
-		/// is null.
+		/// Runs PutValue on the thread pool and races it against OperationTimeout. The
+		/// callback gets the driver's return value, or -1 when the timeout ends first or the
+		/// driver call fails. The sender is null.
 		/// </summary>
 		public async void PutValueAsync(double p0, ResultEventHandler<int> callback)
 		{
-			var task = Task.Run(() => _fptrProvider.Put_Value(p0));
+			var task = Task.Run(() => PutValue(p0));
 			var trottler = Task.Delay(OperationTimeout);
 			var result = await Task.WhenAny(new Task[] { task, trottler });
-			if (result == task)
+			if (result == task && task.Status == TaskStatus.RanToCompletion)
 			{
 				// если функция выполнилась
 				callback?.Invoke(null, new ResultEventArgs<int>(task.Result));
