@@ -16,22 +16,17 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ClearPictureArrayAsync(ResultEventHandler<int> callback)
         {
-            // Runs on a thread-pool thread, not through InvokeInThreadFPTR, and does not enable
-            // the device first. It relies on whatever enabled state an earlier call left on the
-            // driver.
-            var tsk = Task.Run(() =>
-                       {
-                           return _fptrProvider.ClearPictureArray();
-                       });
+            // Runs the blocking form from a thread-pool thread, so the driver call still goes
+            // through InvokeInThreadFPTR and enables the device first.
+            var tsk = Task.Run(() => ClearPictureArray());
 
             // Races the driver call against a plain delay. Whichever finishes first decides the
             // callback value. Neither task is cancelled, so the loser keeps running in the
             // background.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
-                // Reached only after tsk has completed, so Result does not block here. If the
-                // driver call threw, Result rethrows it wrapped in an AggregateException, and no
-                // callback is made.
+                // Reached only after tsk has run to completion, so Result does not block here. If
+                // the driver call threw, the callback gets -1 instead.
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
             else
