@@ -12,26 +12,23 @@ namespace LorriLio.Droid.Providers
     public partial class FiscalRegistratorProvider : IFiscalRegistratorProvider
     {
         /// <summary>
-        /// The callback form of ResetMode. It runs the driver call on a pool thread and races it
+        /// The callback form of ResetMode. It runs the blocking form on a pool thread and races it
         /// against OperationTimeout. If the timer wins, the callback receives -1 and this method
         /// returns. The driver call is not cancelled and keeps running, and its later result is
-        /// dropped. Nothing here stops a caller from starting another printer operation while the
-        /// timed-out one is still talking to the device. The callback is raised with a null sender.
+        /// dropped. Another printer operation started meanwhile waits on the FPTR thread until the
+        /// timed-out one has finished. The callback is raised with a null sender.
         /// </summary>
         public async void ResetModeAsync(ResultEventHandler<int> callback)
         {
-            // This call goes straight to _fptrProvider. It does not pass through
-            // InvokeInThreadFPTR and does not set DeviceEnabled first, so it runs on whatever pool
-            // thread Task.Run picks.
-            var tsk = Task<int>.Run(() => { return _fptrProvider.ResetMode(); });
+            // The pool thread picked by Task.Run hands the call to InvokeInThreadFPTR, which
+            // enables the device and then runs the command on the FPTR thread.
+            var tsk = Task<int>.Run(() => this.ResetMode());
             // WhenAny returns whichever task finishes first, and comparing it by reference with
             // tsk tells the two cases apart. The delay task is left to expire on its own.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
-                // Reading Result is safe from blocking here because tsk has already finished. If
-                // the driver call threw, Result rethrows it wrapped in AggregateException. Since
-                // this is async void, that exception leaves the method without the callback being
-                // invoked.
+                // Reading Result is safe from blocking here because tsk has already run to
+                // completion. If the driver call threw, the callback gets -1 below.
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
             else
