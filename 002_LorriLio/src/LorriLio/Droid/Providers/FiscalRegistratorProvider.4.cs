@@ -28,21 +28,18 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// The background variant skips Put_DeviceEnabled(true) and the driver thread: WriteWiFi
-        /// runs on a thread-pool thread against whatever enabled state the driver already has. It
-        /// relies on a prior synchronous call, or other code, having enabled the device.
+        /// The background variant calls the synchronous WriteWiFi from a thread-pool thread, so
+        /// enabling and writing still run together on the driver thread.
         /// </summary>
         public async void WriteWiFiAsync(ResultEventHandler<int> callback)
         {
-            // If WriteWiFi throws, tsk.Result rethrows it wrapped in an AggregateException inside
-            // this async void method, so the callback is never invoked and the exception goes to
-            // the synchronization context.
-            var tsk = Task.Run(() => _fptrProvider.WriteWiFi());
+            // If WriteWiFi throws, the callback gets -1, as on timeout.
+            var tsk = Task.Run(() => WriteWiFi());
 
             // On timeout the callback gets -1, but the WriteWiFi task is not cancelled and keeps
-            // running; a late result is dropped. A caller that retries after a timeout can have
-            // two driver calls in flight at once.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            // running; a late result is dropped. A caller that retries after a timeout queues a
+            // second write behind the first.
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -60,7 +57,7 @@ namespace LorriLio.Droid.Providers
             // This is fire-and-forget with no timeout: the method returns before Destroy has run,
             // and nothing observes whether it finished or threw. Calls made right after may still
             // reach the driver before it is destroyed.
-            Task.Run(() => { _fptrProvider.Destroy(); });
+            Task.Run(() => Destroy());
         }
 
         /// <summary>
@@ -78,18 +75,18 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Every async getter follows the same pattern: the read runs on the thread pool without
-        /// enabling the device and races Task.Delay(OperationTimeout). The callback gets the value,
-        /// or a fallback once the timeout wins: -1 for int, null for string, false for bool. The
-        /// sender argument is always null.
+        /// Every async getter follows the same pattern: the synchronous getter is called from the
+        /// thread pool and races Task.Delay(OperationTimeout). The callback gets the value,
+        /// or a fallback once the timeout wins or the read fails: -1 for int, null for string,
+        /// false for bool. The sender argument is always null.
         /// </summary>
         public async void GetAdvancedModeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_AdvancedMode());
+            var tsk = Task.Run(() => GetAdvancedMode());
 
             // The -1 fallback can only be told apart from a real value if the driver never returns
             // -1 for this property.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -106,9 +103,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetAlignmentAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Alignment());
+            var tsk = Task.Run(() => GetAlignment());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -127,10 +124,10 @@ namespace LorriLio.Droid.Providers
 
         public async void GetAnswerBufferAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_AnswerBuffer());
+            var tsk = Task.Run(() => GetAnswerBuffer());
 
             // On timeout the callback receives null, so handlers must accept a null string.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -149,9 +146,9 @@ namespace LorriLio.Droid.Providers
         {
             // The async read matches the synchronous one, which also skips enabling, so both
             // variants see the same driver state.
-            var tsk = Task.Run(() => _fptrProvider.Get_BadParam());
+            var tsk = Task.Run(() => GetBadParam());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -168,9 +165,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBadParamDescriptionAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BadParamDescription());
+            var tsk = Task.Run(() => GetBadParamDescription());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -192,9 +189,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Barcode());
+            var tsk = Task.Run(() => GetBarcode());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -211,9 +208,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeColumnsAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeColumns());
+            var tsk = Task.Run(() => GetBarcodeColumns());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -234,11 +231,11 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeControlCodeAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeControlCode());
+            var tsk = Task.Run(() => GetBarcodeControlCode());
 
             // A false here may mean a timeout rather than the property being off; the callback
             // carries no way to tell them apart.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -255,9 +252,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeCorrectionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeCorrection());
+            var tsk = Task.Run(() => GetBarcodeCorrection());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -274,9 +271,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeDeferredPrintAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeDeferredPrint());
+            var tsk = Task.Run(() => GetBarcodeDeferredPrint());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -293,9 +290,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeEncodingAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeEncoding());
+            var tsk = Task.Run(() => GetBarcodeEncoding());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -312,9 +309,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeEncodingModeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeEncodingMode());
+            var tsk = Task.Run(() => GetBarcodeEncodingMode());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -331,9 +328,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeInvertAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeInvert());
+            var tsk = Task.Run(() => GetBarcodeInvert());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -350,9 +347,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeNumber());
+            var tsk = Task.Run(() => GetBarcodeNumber());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -369,9 +366,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeOverlayAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeOverlay());
+            var tsk = Task.Run(() => GetBarcodeOverlay());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -388,9 +385,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodePackingModeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodePackingMode());
+            var tsk = Task.Run(() => GetBarcodePackingMode());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -407,9 +404,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodePixelProportionsAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodePixelProportions());
+            var tsk = Task.Run(() => GetBarcodePixelProportions());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -426,9 +423,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodePrintTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodePrintType());
+            var tsk = Task.Run(() => GetBarcodePrintType());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -445,9 +442,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeProportionsAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeProportions());
+            var tsk = Task.Run(() => GetBarcodeProportions());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -464,9 +461,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeRowsAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeRows());
+            var tsk = Task.Run(() => GetBarcodeRows());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -483,9 +480,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeType());
+            var tsk = Task.Run(() => GetBarcodeType());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -502,9 +499,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeUseCodeWordsAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeUseCodeWords());
+            var tsk = Task.Run(() => GetBarcodeUseCodeWords());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -521,9 +518,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeUseColumnsAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeUseColumns());
+            var tsk = Task.Run(() => GetBarcodeUseColumns());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -540,9 +537,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeUseCorrectionAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeUseCorrection());
+            var tsk = Task.Run(() => GetBarcodeUseCorrection());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -559,9 +556,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeUseProportionsAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeUseProportions());
+            var tsk = Task.Run(() => GetBarcodeUseProportions());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -578,9 +575,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeUseRowsAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeUseRows());
+            var tsk = Task.Run(() => GetBarcodeUseRows());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -597,9 +594,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBarcodeVersionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BarcodeVersion());
+            var tsk = Task.Run(() => GetBarcodeVersion());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -620,11 +617,11 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBatteryChargeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BatteryCharge());
+            var tsk = Task.Run(() => GetBatteryCharge());
 
             // A timeout reports -1, which lies outside any non-negative charge reading, so callers
             // can test for a negative value.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -645,11 +642,11 @@ namespace LorriLio.Droid.Providers
 
         public async void GetBatteryLowAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_BatteryLow());
+            var tsk = Task.Run(() => GetBatteryLow());
 
             // A timeout reports false, so a late or failed read shows as "battery not low".
             // Callers that need certainty should use the synchronous variant.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
