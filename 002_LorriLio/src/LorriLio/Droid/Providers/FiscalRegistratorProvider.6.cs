@@ -34,23 +34,17 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDeviceSingleSettingAsync(string p0, ResultEventHandler<string> callback)
         {
-            // Runs on a thread-pool thread, not through InvokeInThreadFPTR, and does not call
-            // Put_DeviceEnabled(true) first. The value read is whatever the driver reports in its
-            // current state.
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DeviceSingleSetting(p0);
-                });
+            // Runs the blocking form from a thread-pool thread, so the read still goes through
+            // InvokeInThreadFPTR after Put_DeviceEnabled(true).
+            var tsk = Task.Run(() => GetDeviceSingleSetting(p0));
 
             // WhenAny returns whichever task finishes first. If the delay wins, the driver call
             // keeps running in the background and its eventual result is dropped. The delay timer
             // is not cancelled when the driver answers first.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
-                // tsk has already completed here, so Result does not block. If the driver call
-                // threw, Result rethrows the exception wrapped in an AggregateException. Because
-                // the method is async void, that exception is raised on the captured context
-                // instead of reaching the caller.
+                // tsk has already run to completion here, so Result does not block. If the driver
+                // call threw, the callback receives null below.
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             }
             else
