@@ -11,21 +11,20 @@ namespace LorriLio.Droid.Providers
     public partial class FiscalRegistratorProvider : IFiscalRegistratorProvider
     {
         /// <summary>
-        /// Starts the read on a thread-pool thread and races it against OperationTimeout. The
-        /// caller is never blocked, and the callback fires exactly once: with the read value, or
-        /// with -1 if the timer wins.
+        /// Starts the blocking read from a thread-pool thread and races it against
+        /// OperationTimeout. The caller is never blocked, and the callback fires exactly once: with
+        /// the read value, or with -1 if the timer wins or the read fails.
         /// </summary>
         public async void GetFileOpenModeAsync(ResultEventHandler<int> callback)
         {
-            // Unlike GetFileOpenType and the other direct getters, this path neither calls
-            // Put_DeviceEnabled nor goes through InvokeInThreadFPTR. The driver is read in
-            // whatever state it is already in.
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_FileOpenMode());
+            // GetFileOpenMode calls Put_DeviceEnabled and goes through InvokeInThreadFPTR, like
+            // GetFileOpenType and the other direct getters.
+            Task<int> tsk = Task.Run(() => GetFileOpenMode());
 
             // WhenAny completes with whichever task finishes first. Comparing the result to tsk
             // tells the two outcomes apart. On timeout the read task is not cancelled and keeps
             // running, and its result is dropped.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
