@@ -11,25 +11,23 @@ namespace LorriLio.Droid.Providers
 		#region Свойства обертки
 
 		/// <summary>
-		/// Reads the license flag on a thread-pool thread and reports it through the callback. The
-		/// method is async void, so callers cannot await it or catch its exceptions; the callback
-		/// is the only way the value comes back. The sender passed to the callback is always null.
+		/// Runs the blocking read from a thread-pool thread and reports it through the callback.
+		/// The method is async void, so callers cannot await it or catch its exceptions; the
+		/// callback is the only way the value comes back. The sender passed to the callback is
+		/// always null.
 		/// </summary>
 		public async void GetLicenseValidAsync(ResultEventHandler<int> callback)
 		{
-			// This runs directly on the thread pool rather than through InvokeInThreadFPTR, and it
-			// does not call Put_DeviceEnabled first. The value is whatever the driver holds in its
-			// current state.
-			var tsk = Task.Run(() => _fptrProvider.Get_LicenseValid());
+			// GetLicenseValid goes through InvokeInThreadFPTR and calls Put_DeviceEnabled first.
+			var tsk = Task.Run(() => GetLicenseValid());
 			// Whichever finishes first wins. If the delay wins, the driver task is not cancelled;
 			// it keeps running, and its result is dropped. For example, if OperationTimeout were
 			// 3000 ms and the driver answered after 5000 ms, the callback would get -1 at about
 			// 3000 ms and the late value would never be delivered.
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
 			// When the driver task wins, it has already completed, so reading Result does not
-			// block. If the driver threw, Result rethrows it wrapped in an AggregateException, and
-			// it escapes this async void method instead of reaching the callback.
-			if (taskOrTimeout == tsk)
+			// block. If the driver threw, the callback gets -1, the same as on timeout.
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
