@@ -80,6 +80,8 @@ namespace LorriLio.Droid.Providers
             // driver's defaults.
             myIntent.PutExtra(DeviceSettings, Settings);
             var result = await _activity.StartActivityForResultAsync(myIntent);
+            if (result.Data == null)
+                return;
             // The preference write is queued on the device thread after the activity returns. A
             // later Settings read on another thread may briefly still see the old value.
             InvokeInThreadFPTR(() =>
