@@ -9,26 +9,24 @@ namespace LorriLio.Droid.Providers
     public partial class FiscalRegistratorProvider : IFiscalRegistratorProvider
     {
         /// <summary>
-        /// Callback form of the PIN-pad open. The driver call runs on a thread-pool task and races
-        /// a delay of OperationTimeout. The callback gets the driver's result if the call finishes
-        /// first, or -1 if the delay wins. Being async void, it returns to the caller at the first
-        /// await, so the caller learns the outcome only through the callback.
+        /// Callback form of the PIN-pad open. The blocking form runs on a thread-pool task and
+        /// races a delay of OperationTimeout. The callback gets the driver's result if the call
+        /// finishes first, or -1 if the delay wins or the call fails. Being async void, it returns
+        /// to the caller at the first await, so the caller learns the outcome only through the
+        /// callback.
         /// </summary>
         public async void OpenPinPadAsync(ResultEventHandler<int> callback)
         {
-            // Unlike the blocking methods, this calls the driver directly. It skips
-            // InvokeInThreadFPTR and does not set DeviceEnabled first.
-            var tsk = Task.Run(() => _fptrProvider.OpenPinPad());
+            // The blocking method goes through InvokeInThreadFPTR and sets DeviceEnabled first.
+            var tsk = Task.Run(() => OpenPinPad());
 
             // WhenAny returns whichever task finished first. Comparing by reference tells the
             // driver call apart from the delay. On a timeout the driver task is not cancelled: it
             // keeps running and its result is dropped.
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
-                // Result does not block here because tsk is already complete. If the driver call
-                // threw, Result rethrows it wrapped in an AggregateException. In an async void
-                // method that exception does not reach the caller, and the callback is not
-                // invoked.
+                // Result does not block here because tsk has already run to completion. If the
+                // driver call threw, the callback gets -1 below.
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
             else
