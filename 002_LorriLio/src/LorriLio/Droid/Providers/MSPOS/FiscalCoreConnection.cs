@@ -74,18 +74,26 @@ namespace LorriLio.Droid.Providers.MSPOS
 
         void IServiceConnection.OnServiceConnected(ComponentName name, IBinder service)
         {
-            FiscalCore = IFiscalCoreStub.AsInterface(service);
+            var fiscalCore = IFiscalCoreStub.AsInterface(service);
+            FiscalCore = fiscalCore;
 
-            // Android delivers this callback on the main thread, which is held here polling
-            // IsReady every 100 ms. ConnectionChanged(true) fires only after the service reports
-            // ready.
-            while (!FiscalCore.IsReady())
+            // Android delivers this callback on the main thread, so IsReady is polled every 100 ms
+            // on a background thread. ConnectionChanged(true) fires on the main thread only after
+            // the service reports ready.
+            var mainHandler = new Handler(Looper.MainLooper);
+            new Thread(() =>
             {
-                Thread.Sleep(100);
-            }
+                while (FiscalCore == fiscalCore && !fiscalCore.IsReady())
+                {
+                    Thread.Sleep(100);
+                }
 
-            if (ConnectionChanged != null)
-                ConnectionChanged(true);
+                mainHandler.Post(() =>
+                {
+                    if (FiscalCore == fiscalCore && ConnectionChanged != null)
+                        ConnectionChanged(true);
+                });
+            }) { IsBackground = true }.Start();
         }
 
         void IServiceConnection.OnServiceDisconnected(ComponentName name)
