@@ -6,8 +6,9 @@ namespace LorriLio.ClientModel3
     public class Converter
     {
         /// <summary>
-        /// A string is first parsed with the current culture and then, if that fails, with the
-        /// invariant culture; when both fail, FormatException is thrown.
+        /// A string is first parsed with the current culture without group separators, then with
+        /// the invariant culture, and last with the current culture and its group separators;
+        /// when all fail, FormatException is thrown.
         /// </summary>
         public static double ToDouble(object obj)
         {
@@ -15,12 +16,12 @@ namespace LorriLio.ClientModel3
             if (obj is string)
             {
                 var strDouble = obj.ToString();
-                // With a comma-decimal current culture, "1,5" gives 1.5 here; "1.5" may also parse
-                // under that culture and produce a different value before the invariant fallback
-                // is ever tried.
-                if (!Double.TryParse(strDouble, out res))
+                // With a comma-decimal current culture, "1,5" gives 1.5 here; group separators are
+                // not accepted in this first attempt, so "1.5" falls through to the invariant culture.
+                if (!Double.TryParse(strDouble, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.CurrentCulture, out res)
+                    && !Double.TryParse(strDouble, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out res))
                 {
-                    res = Double.Parse(strDouble, System.Globalization.CultureInfo.InvariantCulture);
+                    res = Double.Parse(strDouble);
                 }
             }
             else
@@ -44,9 +45,10 @@ namespace LorriLio.ClientModel3
             if (obj is string)
             {
                 string strDouble = obj.ToString();
-                if (!Decimal.TryParse(strDouble, out res))
+                if (!Decimal.TryParse(strDouble, System.Globalization.NumberStyles.Number & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.CurrentCulture, out res)
+                    && !Decimal.TryParse(strDouble, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out res))
                 {
-                    res = Decimal.Parse(strDouble, System.Globalization.CultureInfo.InvariantCulture);
+                    res = Decimal.Parse(strDouble);
                 }
             }
             else
