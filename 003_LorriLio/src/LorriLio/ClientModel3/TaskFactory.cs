@@ -24,9 +24,8 @@ namespace LorriLio.ClientModel3
             // observed.
             if (await Task.WhenAny(tsk, Task.Delay(timeout)) == tsk)
             {
-                // A task that faulted still counts as finished, so a failure before the timeout is
-                // reported as success.
-                postAction?.Invoke(new TaskCompletionResult(true));
+                // A task that faulted before the timeout is reported as not successful.
+                postAction?.Invoke(new TaskCompletionResult(tsk.Exception == null));
                 return;
             }
             postAction?.Invoke(new TaskCompletionResult(false));
@@ -43,9 +42,8 @@ namespace LorriLio.ClientModel3
             var tsk = Task.Run(action);
             if (await Task.WhenAny(tsk, Task.Delay(timeout)) == tsk)
             {
-                // Result rethrows a fault from action as AggregateException inside this async void
-                // method, so postAction is not called.
-                postAction?.Invoke(tsk.Result);
+                // A fault from action is reported as not successful instead of reading Result.
+                postAction?.Invoke(tsk.Exception == null ? tsk.Result : new TaskCompletionResult(false));
                 return;
             }
             postAction?.Invoke(new TaskCompletionResult(false));
