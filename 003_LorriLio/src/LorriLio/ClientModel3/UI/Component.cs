@@ -22,7 +22,7 @@ namespace LorriLio.ClientModel3.UI
 
         public void Insert(int index, object obj)
         {
-            AddChild(obj);
+            _list.Insert(index, obj);
         }
 
         public IEnumerable<object> Controls => _list;
