@@ -74,7 +74,7 @@ namespace LorriLio.ClientModel3.UI
             /// </summary>
             public override string ToString()
             {
-                return String.Format(CultureInfo.InvariantCulture, "'{0}'", Address);
+                return String.Format(CultureInfo.InvariantCulture, "'{0}'", EscapeLiteral(Address));
             }
         }
 
@@ -128,6 +128,10 @@ namespace LorriLio.ClientModel3.UI
             /// </summary>
             protected static long DateTimeToUnixTicks(DateTime dateTime)
             {
+                if (dateTime.Kind == DateTimeKind.Local)
+                {
+                    dateTime = dateTime.ToUniversalTime();
+                }
                 return (dateTime.Ticks - new DateTime(1970, 1, 1).Ticks) / TimeSpan.TicksPerMillisecond;
             }
         }
@@ -273,6 +277,11 @@ namespace LorriLio.ClientModel3.UI
             control = (ControlsContext.Current as IControlContext3).CreateWebMapGoogle();
         }
 
+        private static string EscapeLiteral(string value)
+        {
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n");
+        }
+
         public object GetNativeControl()
         {
             return control;
@@ -307,7 +316,7 @@ namespace LorriLio.ClientModel3.UI
         /// </summary>
         public void CalculateRoute(string start, string end)
         {
-            control.CalculateRoute(Travel.Driving(), string.Format("'{0}'", start), string.Format("'{0}'", end));
+            control.CalculateRoute(Travel.Driving(), string.Format("'{0}'", EscapeLiteral(start)), string.Format("'{0}'", EscapeLiteral(end)));
         }
 
         public void CalculateRoute(Point start, Point end)
@@ -317,7 +326,7 @@ namespace LorriLio.ClientModel3.UI
 
         public void CalculateRoute(Travel travel, string start, string end)
         {
-            control.CalculateRoute(travel, string.Format("'{0}'", start), string.Format("'{0}'", end));
+            control.CalculateRoute(travel, string.Format("'{0}'", EscapeLiteral(start)), string.Format("'{0}'", EscapeLiteral(end)));
         }
 
         public void CalculateRoute(Travel travel, Point start, Point end)
