@@ -79,9 +79,9 @@ namespace CustomSync.Objects
                 // int
                 else if (type == typeof(int?) || type == typeof(int))
                 {
-                    // Convert.ToInt32 turns a null field into 0, so a null int column arrives as 0
-                    // rather than null; the decimal and double branches behave the same way.
-                    opt.IntValues.Add(Convert.ToInt32(entity.Fields[columnName]));
+                    // A null field stays null; other values go through Convert.ToInt32. The decimal
+                    // and double branches behave the same way.
+                    opt.IntValues.Add(entity.Fields[columnName] == null ? (int?)null : Convert.ToInt32(entity.Fields[columnName]));
                 }
                 else if (type == typeof(long?) || type == typeof(long)) // long
                 {
@@ -91,11 +91,11 @@ namespace CustomSync.Objects
                 }
                 else if (type == typeof(decimal?) || type == typeof(decimal)) // decimal
                 {
-                    opt.DecimalValues.Add(Convert.ToDecimal(entity.Fields[columnName]));
+                    opt.DecimalValues.Add(entity.Fields[columnName] == null ? (decimal?)null : Convert.ToDecimal(entity.Fields[columnName]));
                 }
                 else if (type == typeof(double?) || type == typeof(double)) // double
                 {
-                    opt.DoubleValues.Add(Convert.ToDouble(entity.Fields[columnName]));
+                    opt.DoubleValues.Add(entity.Fields[columnName] == null ? (double?)null : Convert.ToDouble(entity.Fields[columnName]));
                 }
                 else if (type == typeof(Guid?) || type == typeof(Guid)) // Guid
                 {
