@@ -112,25 +112,25 @@ namespace CustomSync.Objects
                 // Nulls were dropped on encode, so a null in an early column moves later values of
                 // that type up one column.
                 if (metadata.ColumnTypes[i] == 1 && iI < optimizedEntity.IntValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.IntValues[iI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.IntValues[iI++];
                 else if (metadata.ColumnTypes[i] == 2 && lI < optimizedEntity.LongValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.LongValues[lI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.LongValues[lI++];
                 else if (metadata.ColumnTypes[i] == 3 && dbI < optimizedEntity.DoubleValues.Count )
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.DoubleValues[dbI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.DoubleValues[dbI++];
                 else if (metadata.ColumnTypes[i] == 4 && dcI < optimizedEntity.DecimalValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.DecimalValues[dcI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.DecimalValues[dcI++];
                 else if (metadata.ColumnTypes[i] == 5 && gI < optimizedEntity.GuidValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.GuidValues[gI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.GuidValues[gI++];
                 else if (metadata.ColumnTypes[i] == 6 && sI < optimizedEntity.StringValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.StringValues[sI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.StringValues[sI++];
                 else if (metadata.ColumnTypes[i] == 7 && dtI < optimizedEntity.DatetimeValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.DatetimeValues[dtI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.DatetimeValues[dtI++];
                 else if (metadata.ColumnTypes[i] == 8 && byI < optimizedEntity.ByteValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.ByteValues[byI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.ByteValues[byI++];
                 else if (metadata.ColumnTypes[i] == 9 && boI < optimizedEntity.BoolValues.Count)
-                    entity.Fields.Add(metadata.ColumnNames[i], optimizedEntity.BoolValues[boI++]);
+                    entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.BoolValues[boI++];
                 else
-                    entity.Fields.Add(metadata.ColumnNames[i], null);
+                    entity.Fields[metadata.ColumnNames[i]] = null;
             }
 
             return entity;
