@@ -36,16 +36,14 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetSessionOpenedAsync(ResultEventHandler<bool> callback)
 		{
-			// Unlike GetSessionOpened, this background read does not call Put_DeviceEnabled first.
-			// It reads whatever state the driver is already in.
-			var tsk = Task.Run(() => _fptrProvider.Get_SessionOpened());
+			// GetSessionOpened calls Put_DeviceEnabled first, on the driver thread.
+			var tsk = Task.Run(() => GetSessionOpened());
 			// The read races against a delay of OperationTimeout. Losing the race does not cancel
 			// the read: it keeps running on the thread pool, and its result is dropped.
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
-				// When the read task wins, tsk.Result does not block. If the driver threw, Result
-				// rethrows the fault wrapped in an AggregateException. That happens inside this
-				// async void method, so the caller's code around the call never sees it.
+				// When the read task wins, tsk.Result does not block. If the driver threw, the
+				// callback gets false, as after a timeout.
 				callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
 			}
 			else
@@ -71,8 +69,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetSlipCharLineLengthAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_SlipCharLineLength());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetSlipCharLineLength());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -95,8 +93,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetSlipDocOrientationAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_SlipDocOrientation());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetSlipDocOrientation());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -117,8 +115,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetSlipPixelLineLengthAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_SlipPixelLineLength());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetSlipPixelLineLength());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -139,8 +137,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetSlotNumberAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_SlotNumber());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetSlotNumber());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -161,8 +159,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetStepCounterTypeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_StepCounterType());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetStepCounterType());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -186,8 +184,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetSummAsync(ResultEventHandler<double> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Summ());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetSumm());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
 			}
@@ -210,8 +208,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetSummPointPositionAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_SummPointPosition());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetSummPointPosition());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -232,8 +230,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetTableAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Table());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTable());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -254,8 +252,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetTaxModeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TaxMode());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTaxMode());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -276,8 +274,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetTaxNumberAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TaxNumber());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTaxNumber());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -305,8 +303,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetTaxPasswordAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TaxPassword());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTaxPassword());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}
@@ -331,8 +329,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetTaxSumAsync(ResultEventHandler<double> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TaxSum());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTaxSum());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
 			}
@@ -356,8 +354,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetTestModeAsync(ResultEventHandler<bool> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TestMode());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTestMode());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
 			}
@@ -378,8 +376,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetTextWrapAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TextWrap());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTextWrap());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -404,8 +402,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetTimeAsync(ResultEventHandler<DateTime> callback)
 		{
-			var tsk = Task.Run(() => DateTimeOffset.FromUnixTimeMilliseconds(_fptrProvider.Get_Time().Time).LocalDateTime);
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTime());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<DateTime>(tsk.Result));
 			}
@@ -431,8 +429,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetTimeoutACKAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TimeoutACK());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTimeoutACK());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -453,8 +451,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetTimeoutENQAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TimeoutENQ());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTimeoutENQ());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -475,8 +473,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetTypeCloseAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_TypeClose());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetTypeClose());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -497,8 +495,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetUnitTypeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_UnitType());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetUnitType());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -522,8 +520,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetUseOnlyTaxNumberAsync(ResultEventHandler<bool> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_UseOnlyTaxNumber());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetUseOnlyTaxNumber());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
 			}
@@ -547,8 +545,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetUserPasswordAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_UserPassword());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetUserPassword());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}
@@ -572,8 +570,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetValueAsync(ResultEventHandler<double> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Value());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetValue());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
 			}
@@ -597,8 +595,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetValueIsSupportedAsync(ResultEventHandler<bool> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ValueIsSupported());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetValueIsSupported());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
 			}
@@ -619,8 +617,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetValueMappingAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ValueMapping());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetValueMapping());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}
@@ -641,8 +639,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetValueNameAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ValueName());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetValueName());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}
@@ -663,8 +661,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetValuePurposeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ValuePurpose());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetValuePurpose());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			}
@@ -693,8 +691,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetVerHiAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_VerHi());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetVerHi());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}
@@ -715,8 +713,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetVerLoAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_VerLo());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetVerLo());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}
@@ -737,8 +735,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void GetVersionAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Version());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetVersion());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}
@@ -766,8 +764,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetWiFiAddressAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_WiFiAddress());
-			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+			var tsk = Task.Run(() => GetWiFiAddress());
+			if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 			{
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			}

@@ -52,8 +52,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutCaptionAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_Caption(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCaption(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -68,8 +68,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutCaptionPurposeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_CaptionPurpose(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCaptionPurpose(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -84,8 +84,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutCheckNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_CheckNumber(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCheckNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -100,8 +100,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutCheckTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_CheckType(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCheckType(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -116,8 +116,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutClassifierAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_Classifier(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutClassifier(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -133,8 +133,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutClearFlagAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_ClearFlag(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutClearFlag(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -152,8 +152,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutCommandBufferAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_CommandBuffer(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCommandBuffer(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -168,8 +168,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutCountAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_Count(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCount(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -184,8 +184,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutCounterDimensionAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_CounterDimension(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCounterDimension(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -200,8 +200,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutCounterTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_CounterType(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutCounterType(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -220,10 +220,9 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDateAsync(DateTime p0, ResultEventHandler<int> callback)
         {
-            // Same epoch conversion as PutDate. It runs on a pool thread without enabling the
-            // device first, unlike the synchronous version.
-            var tsk = Task.Run(() => _fptrProvider.Put_Date(new Java.Util.Date((long)p0.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds)));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            // Runs PutDate, with its epoch conversion, from a pool thread.
+            var tsk = Task.Run(() => PutDate(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -240,9 +239,9 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDateEndAsync(DateTime p0, ResultEventHandler<int> callback)
         {
-            // Same epoch conversion as PutDate, run on a pool thread without enabling the device.
-            var tsk = Task.Run(() => _fptrProvider.Put_DateEnd(new Java.Util.Date((long)p0.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds)));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            // Runs PutDateEnd, with the same epoch conversion as PutDate, from a pool thread.
+            var tsk = Task.Run(() => PutDateEnd(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -257,8 +256,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDepartmentAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_Department(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDepartment(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -273,8 +272,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDestinationAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_Destination(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDestination(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -293,10 +292,10 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDeviceEnabledAsync(bool p0, ResultEventHandler<int> callback)
         {
-            // Applies p0 directly with no enable step, so false disables the device without first
-            // switching it on.
-            var tsk = Task.Run(() => _fptrProvider.Put_DeviceEnabled(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            // Applies p0 on the FPTR thread with no enable step, so false disables the device
+            // without first switching it on.
+            var tsk = Task.Run(() => InvokeInThreadFPTR(() => _fptrProvider.Put_DeviceEnabled(p0)));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -311,8 +310,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDeviceSettingsAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSettings(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDeviceSettings(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -331,8 +330,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDeviceSingleSettingAsync(string p0, double p1, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSingleSetting(p0, p1));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDeviceSingleSetting(p0, p1));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -347,8 +346,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDeviceSingleSettingAsync(string p0, int p1, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSingleSetting(p0, p1));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDeviceSingleSetting(p0, p1));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -367,8 +366,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDeviceSingleSettingAsync(string p0, string p1, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DeviceSingleSetting(p0, p1));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDeviceSingleSetting(p0, p1));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -386,8 +385,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDirectoryAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_Directory(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDirectory(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -402,8 +401,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDiscountNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DiscountNumber(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDiscountNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -418,8 +417,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDiscountTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DiscountType(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDiscountType(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -434,8 +433,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDocNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DocNumber(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDocNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -450,8 +449,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDocNumberEndAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DocNumberEnd(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDocNumberEnd(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -466,8 +465,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDrawerOffTimeoutAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DrawerOffTimeout(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDrawerOffTimeout(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -482,8 +481,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDrawerOnQuantityAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DrawerOnQuantity(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDrawerOnQuantity(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -498,8 +497,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDrawerOnTimeoutAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_DrawerOnTimeout(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDrawerOnTimeout(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -514,8 +513,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutDurationAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_Duration(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutDuration(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 
@@ -530,8 +529,8 @@ namespace LorriLio.Droid.Providers
 
         public async void PutEKLZKPKNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Put_EKLZKPKNumber(p0));
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
+            var tsk = Task.Run(() => PutEKLZKPKNumber(p0));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
         }
 

@@ -12,19 +12,16 @@ namespace LorriLio.Droid.Providers
     public partial class FiscalRegistratorProvider:LorriLio.Common.Device.Providers.IFiscalRegistratorProvider
     {
         /// <summary>
-        /// Sets the check-sum flag on a pool thread and reports the driver's result, or TimeOutCode
-        /// if the call runs past OperationTimeout. Unlike the synchronous setters, this does not
-        /// enable the device first, so it relies on whatever state the device is already in.
+        /// Runs the synchronous setter on a pool thread and reports the driver's result, or
+        /// TimeOutCode if the call runs past OperationTimeout or fails.
         /// </summary>
         public async void PutEnableCheckSummAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_EnableCheckSumm(p0);
-            });
+            var tsk = Task.Run(() => this.PutEnableCheckSumm(p0));
             // The driver call and a delay of OperationTimeout race each other, and whichever
             // finishes first decides what the callback gets. A timeout does not cancel the driver
             // call, so the value may still reach the device after TimeOutCode has been reported.
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 // Reached only when the driver task won the race, so reading Result here does not
                 // block. The sender argument is always null.
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
@@ -51,15 +48,12 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Installs the error handler without enabling the device first and without using the FPTR
-        /// thread. The handler instance passed in is handed to the driver from a pool thread.
+        /// Installs the error handler through the synchronous setter, started from a pool thread.
         /// </summary>
         public async void PutErrorHandlerAsync(IFptrInterfaceErrorHandler p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_ErrorHandler(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutErrorHandler(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -84,10 +78,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFeedValueAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FeedValue(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFeedValue(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -108,15 +100,13 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Background field setter. Two async setters started back to back both run on pool
-        /// threads, so their order of arrival at the driver is not fixed.
+        /// Background field setter. Two async setters started back to back both start on pool
+        /// threads, so their order of arrival at the FPTR thread is not fixed.
         /// </summary>
         public async void PutFieldAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_Field(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutField(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -140,10 +130,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFieldTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FieldType(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFieldType(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -168,10 +156,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFileNameAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FileName(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFileName(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -194,10 +180,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFileOffsetAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FileOffset(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFileOffset(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -220,10 +204,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFileOpenModeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FileOpenMode(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFileOpenMode(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -246,10 +228,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFileOpenTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FileOpenType(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFileOpenType(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -272,10 +252,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFileReadSizeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FileReadSize(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFileReadSize(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -298,10 +276,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFileSizeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FileSize(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFileSize(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -326,10 +302,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFiscalPropertyNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FiscalPropertyNumber(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFiscalPropertyNumber(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -352,10 +326,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFiscalPropertyPrintAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FiscalPropertyPrint(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFiscalPropertyPrint(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -378,10 +350,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFiscalPropertyTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FiscalPropertyType(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFiscalPropertyType(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -404,10 +374,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFiscalPropertyUserAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FiscalPropertyUser(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFiscalPropertyUser(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -430,10 +398,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFiscalPropertyValueAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FiscalPropertyValue(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFiscalPropertyValue(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -457,10 +423,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFontBoldAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FontBold(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFontBold(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -483,10 +447,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFontDblHeightAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FontDblHeight(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFontDblHeight(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -509,10 +471,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFontDblWidthAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FontDblWidth(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFontDblWidth(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -535,10 +495,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFontItalicAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FontItalic(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFontItalic(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -561,10 +519,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFontNegativeAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FontNegative(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFontNegative(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -587,10 +543,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFontUnderlineAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_FontUnderline(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFontUnderline(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -613,10 +567,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutFrequencyAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_Frequency(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutFrequency(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -639,10 +591,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutHeightAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_Height(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutHeight(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -666,10 +616,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutINNAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_INN(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutINN(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -692,10 +640,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutJournalBrightnessAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_JournalBrightness(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutJournalBrightness(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -718,10 +664,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutJournalFontAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_JournalFont(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutJournalFont(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -744,10 +688,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutJournalFontHeightAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-            return this._fptrProvider.Put_JournalFontHeight(p0); 
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutJournalFontHeight(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -770,10 +712,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutJournalLinespacingAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_JournalLinespacing(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutJournalLinespacing(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -796,10 +736,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutLeftMarginAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_LeftMargin(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutLeftMargin(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
@@ -823,10 +761,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutLicenseAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(()=>{             
-                return this._fptrProvider.Put_License(p0);
-            });
-            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk){
+            var tsk = Task.Run(() => this.PutLicense(p0));
+            if(await Task.WhenAny(tsk,Task.Delay(OperationTimeout))==tsk&&tsk.Status==TaskStatus.RanToCompletion){
                 callback?.Invoke(null,new ResultEventArgs<int>(tsk.Result));
             }else{
                 callback?.Invoke(null,new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));

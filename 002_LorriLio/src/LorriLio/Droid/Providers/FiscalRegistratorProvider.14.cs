@@ -37,17 +37,17 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutLicenseNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            // This path calls the driver from a thread-pool task instead of through
-            // InvokeInThreadFPTR, and it does not set DeviceEnabled first. The write therefore
-            // relies on whatever device state the driver already holds.
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_LicenseNumber(p0));
+            // This path runs the synchronous setter from a thread-pool task, so the write goes
+            // through InvokeInThreadFPTR after DeviceEnabled is set.
+            var tsk = System.Threading.Tasks.Task.Run(() => PutLicenseNumber(p0));
 
             // WhenAny returns whichever task finishes first. If the delay wins, the callback
             // receives -1. The driver call is not cancelled, though, and keeps running in the
             // background, and its late result is discarded. So the value may still reach the
-            // register after the caller has been told -1. Because tsk has already completed when
-            // its branch is taken, tsk.Result does not block here.
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            // register after the caller has been told -1. Because tsk has already run to
+            // completion when its branch is taken, tsk.Result does not block here; a failed call
+            // also gives -1.
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -67,9 +67,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutLogLvlAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_LogLvl(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutLogLvl(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -89,9 +89,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutLogMessageAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_LogMessage(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutLogMessage(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -111,9 +111,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutLogicalNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_LogicalNumber(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutLogicalNumber(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -133,9 +133,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutMachineNumberAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_MachineNumber(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutMachineNumber(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -155,9 +155,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutModeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_Mode(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutMode(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -176,9 +176,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutModemAddressAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_ModemAddress(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutModemAddress(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -194,9 +194,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutModemConnectionTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_ModemConnectionType(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutModemConnectionType(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -212,9 +212,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutModemModeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_ModemMode(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutModemMode(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -230,9 +230,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutModemPortAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_ModemPort(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutModemPort(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -247,9 +247,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutNameAsync(string p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_Name(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutName(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -265,9 +265,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutNeedResultFlagAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_NeedResultFlag(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutNeedResultFlag(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -281,9 +281,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutOperationTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_OperationType(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutOperationType(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -297,9 +297,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutOperatorAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_Operator(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutOperator(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -314,9 +314,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPLUNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PLUNumber(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPLUNumber(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -330,9 +330,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPictureNumberAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PictureNumber(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPictureNumber(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -346,9 +346,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPinPadModeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PinPadMode(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPinPadMode(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -363,9 +363,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPositionPaymentTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PositionPaymentType(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPositionPaymentType(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -379,9 +379,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPositionQuantityTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PositionQuantityType(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPositionQuantityType(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -401,9 +401,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutPositionSumAsync(double p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PositionSum(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPositionSum(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -417,9 +417,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPositionTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PositionType(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPositionType(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -433,9 +433,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPowerSupplyTypeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PowerSupplyType(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPowerSupplyType(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -454,9 +454,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutPriceAsync(double p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_Price(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPrice(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -470,9 +470,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPrintBarcodeTextAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PrintBarcodeText(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPrintBarcodeText(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -486,14 +486,14 @@ namespace LorriLio.Droid.Providers
             });
         }
         /// <summary>
-        /// As with the other async setters, this runs outside InvokeInThreadFPTR without enabling
-        /// the device, and -1 means only that the call timed out.
+        /// As with the other async setters, this runs the synchronous setter from a pool thread,
+        /// and -1 means that the call timed out or failed.
         /// </summary>
         public async void PutPrintCheckAsync(bool p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PrintCheck(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPrintCheck(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -507,9 +507,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutPrintPurposeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_PrintPurpose(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutPrintPurpose(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -529,9 +529,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PutQuantityAsync(double p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_Quantity(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutQuantity(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -546,9 +546,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutReadSizeAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_ReadSize(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutReadSize(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -563,9 +563,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutReceiptBrightnessAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_ReceiptBrightness(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutReceiptBrightness(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -580,9 +580,9 @@ namespace LorriLio.Droid.Providers
         }
         public async void PutReceiptFontAsync(int p0, ResultEventHandler<int> callback)
         {
-            var tsk = System.Threading.Tasks.Task.Run(() => _fptrProvider.Put_ReceiptFont(p0));
+            var tsk = System.Threading.Tasks.Task.Run(() => PutReceiptFont(p0));
 
-            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk)
+            if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }

@@ -16,25 +16,20 @@ namespace LorriLio.Droid.Providers
 #region FPTRMethods
 
 		/// <summary>
-		/// Runs the driver call on a pool thread and reports its result through the callback
+		/// Runs the blocking form on a pool thread and reports its result through the callback
 		/// instead of returning it. The callback always gets a null sender. If the driver has not
-		/// returned within OperationTimeout, the callback gets -1 instead. Every *Async method
-		/// below follows this same pattern.
+		/// returned within OperationTimeout, or the call failed, the callback gets -1 instead.
+		/// Every *Async method below follows this same pattern.
 		/// </summary>
 		public async void PutReceiptFontHeightAsync (int p0, ResultEventHandler<int> callback)
 		{
-			// Unlike the blocking PutReceiptFontHeight pattern, this lambda does not call
-			// Put_DeviceEnabled(true) first. It relies on whatever device state the earlier calls
-			// left behind.
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_ReceiptFontHeight (p0);
-			});
+			// The blocking PutReceiptFontHeight calls Put_DeviceEnabled(true) first, on the driver
+			// thread.
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutReceiptFontHeight (p0));
 			// WhenAny only picks whichever task finishes first. It does not stop the driver call:
 			// on timeout, the call keeps running in the background and its eventual result is
 			// discarded. A late write can still reach the device after the caller has seen -1.
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -63,14 +58,10 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutReceiptLinespacingAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_ReceiptLinespacing (p0);
-			});
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutReceiptLinespacing (p0));
 			// -1 here means only "no answer in time". The value the driver itself returns is
 			// passed through unchanged.
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -90,16 +81,12 @@ namespace LorriLio.Droid.Providers
 		}
 
 		/// <summary>
-		/// Background form of PutRegisterNumber, without the enable step.
+		/// Background form of PutRegisterNumber.
 		/// </summary>
 		public async void PutRegisterNumberAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_RegisterNumber (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutRegisterNumber (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -120,12 +107,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutReportTypeAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_ReportType (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutReportType (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -146,12 +129,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutRowAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_Row (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutRow (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -172,12 +151,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutScaleAsync (double p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_Scale (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutScale (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -203,12 +178,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutScannerEventHandlerAsync (IFptrInterfaceScannerHandler p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_ScannerEventHandler (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutScannerEventHandler (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -229,12 +200,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutScannerModeAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_ScannerMode (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutScannerMode (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -256,12 +223,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutSerialNumberAsync (string p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_SerialNumber (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutSerialNumber (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -282,12 +245,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutSessionAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_Session (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutSession (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -308,12 +267,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutSessionEndAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_SessionEnd (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutSessionEnd (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -334,12 +289,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutSlipDocOrientationAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_SlipDocOrientation (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutSlipDocOrientation (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -360,12 +311,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutSlotNumberAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_SlotNumber (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutSlotNumber (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -386,12 +333,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutStepCounterTypeAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_StepCounterType (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutStepCounterType (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -413,12 +356,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutSummAsync (double p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_Summ (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutSumm (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -440,12 +379,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutSummPointPositionAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_SummPointPosition (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutSummPointPosition (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -466,12 +401,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTableAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_Table (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTable (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -492,12 +423,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTaxModeAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TaxMode (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTaxMode (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -518,12 +445,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTaxNumberAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TaxNumber (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTaxNumber (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -548,12 +471,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutTaxPasswordAsync (string p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TaxPassword (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTaxPassword (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -574,12 +493,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTaxSumAsync (double p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TaxSum (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTaxSum (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -600,12 +515,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTestModeAsync (bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TestMode (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTestMode (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -626,12 +537,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTextWrapAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TextWrap (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTextWrap (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -663,18 +570,12 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutTimeAsync (DateTime p0, ResultEventHandler<int> callback)
 		{
-			// The conversion happens inside the background task. An error thrown there surfaces
-			// through tsk.Result, not at the call site.
-			var tsk = System.Threading.Tasks.Task.Run<int>(
-				() => 
-				{
-					return 
-					_fptrProvider.Put_Time (new Java.Util.Date((long)(p0.ToUniversalTime() - new DateTime (1970, 1, 1)).TotalMilliseconds));
-				});
-			// If the task faulted and finished before the timeout, reading tsk.Result rethrows its
-			// exception as an AggregateException. Because the method is async void, that exception
-			// goes to the synchronization context instead of to a caller.
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			// The conversion happens inside the background task. An error thrown there faults
+			// tsk, not the call site.
+			var tsk = System.Threading.Tasks.Task.Run<int>(() => PutTime(p0));
+			// If the task faulted before the timeout, tsk.Result is not read and the callback gets
+			// -1, as on a timeout.
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -699,12 +600,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutTimeoutACKAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TimeoutACK (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTimeoutACK (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -725,12 +622,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTimeoutENQAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TimeoutENQ (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTimeoutENQ (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -751,12 +644,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutTypeCloseAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_TypeClose (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutTypeClose (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -777,12 +666,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutUnitTypeAsync (int p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_UnitType (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutUnitType (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -803,12 +688,8 @@ namespace LorriLio.Droid.Providers
 
 		public async void PutUseOnlyTaxNumberAsync (bool p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_UseOnlyTaxNumber (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutUseOnlyTaxNumber (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));
@@ -833,12 +714,8 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutUserPasswordAsync (string p0, ResultEventHandler<int> callback)
 		{
-			var tsk = System.Threading.Tasks.Task.Run<int> (() => 
-			{
-				return 
-				_fptrProvider.Put_UserPassword (p0);
-			});
-			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk)
+			var tsk = System.Threading.Tasks.Task.Run<int> (() => PutUserPassword (p0));
+			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
 				callback?.Invoke (null, new ResultEventArgs<int> (-1));

@@ -55,10 +55,10 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutValuePurposeAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var task = Task.Run(() => _fptrProvider.Put_ValuePurpose(p0));
+			var task = Task.Run(() => PutValuePurpose(p0));
 			var trottler = Task.Delay(OperationTimeout);
 			var result = await Task.WhenAny(new Task[] { task, trottler });
-			if (result == task)
+			if (result == task && task.Status == TaskStatus.RanToCompletion)
 			{
 				// если функция выполнилась
 				callback?.Invoke(null, new ResultEventArgs<int>(task.Result));
@@ -84,10 +84,10 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutWiFiAddressAsync(string p0, ResultEventHandler<int> callback)
 		{
-			var task = Task.Run(() => _fptrProvider.Put_WiFiAddress(p0));
+			var task = Task.Run(() => PutWiFiAddress(p0));
 			var trottler = Task.Delay(OperationTimeout);
 			var result = await Task.WhenAny(new Task[] { task, trottler });
-			if (result == task)
+			if (result == task && task.Status == TaskStatus.RanToCompletion)
 			{
 				// если функция выполнилась
 				callback?.Invoke(null, new ResultEventArgs<int>(task.Result));
@@ -113,10 +113,10 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutWiFiConnectionTypeAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var task = Task.Run(() => _fptrProvider.Put_WiFiConnectionType(p0));
+			var task = Task.Run(() => PutWiFiConnectionType(p0));
 			var trottler = Task.Delay(OperationTimeout);
 			var result = await Task.WhenAny(new Task[] { task, trottler });
-			if (result == task)
+			if (result == task && task.Status == TaskStatus.RanToCompletion)
 			{
 				// если функция выполнилась
 				callback?.Invoke(null, new ResultEventArgs<int>(task.Result));
@@ -142,10 +142,10 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutWiFiModeAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var task = Task.Run(() => _fptrProvider.Put_WiFiMode(p0));
+			var task = Task.Run(() => PutWiFiMode(p0));
 			var trottler = Task.Delay(OperationTimeout);
 			var result = await Task.WhenAny(new Task[] { task, trottler });
-			if (result == task)
+			if (result == task && task.Status == TaskStatus.RanToCompletion)
 			{
 				// если функция выполнилась
 				callback?.Invoke(null, new ResultEventArgs<int>(task.Result));
@@ -171,10 +171,10 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutWiFiPortAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var task = Task.Run(() => _fptrProvider.Put_WiFiPort(p0));
+			var task = Task.Run(() => PutWiFiPort(p0));
 			var trottler = Task.Delay(OperationTimeout);
 			var result = await Task.WhenAny(new Task[] { task, trottler });
-			if (result == task)
+			if (result == task && task.Status == TaskStatus.RanToCompletion)
 			{
 				// если функция выполнилась
 				callback?.Invoke(null, new ResultEventArgs<int>(task.Result));
@@ -200,10 +200,10 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void PutWidthAsync(int p0, ResultEventHandler<int> callback)
 		{
-			var task = Task.Run(() => _fptrProvider.Put_Width(p0));
+			var task = Task.Run(() => PutWidth(p0));
 			var trottler = Task.Delay(OperationTimeout);
 			var result = await Task.WhenAny(new Task[] { task, trottler });
-			if (result == task)
+			if (result == task && task.Status == TaskStatus.RanToCompletion)
 			{
 				// если функция выполнилась
 				callback?.Invoke(null, new ResultEventArgs<int>(task.Result));

@@ -54,21 +54,18 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Same pattern as ClearPictureArrayAsync: a pool thread, no device enabling, and -1 after
+        /// Same pattern as ClearPictureArrayAsync: the blocking form on a pool thread, and -1 after
         /// OperationTimeout.
         /// </summary>
         public async void CloseCheckAsync(ResultEventHandler<int> callback)
         {
-            // Closing the receipt here is not serialised with the synchronous calls that go
-            // through InvokeInThreadFPTR.
-            var tsk = Task.Run(() =>
-                       {
-                           return _fptrProvider.CloseCheck();
-                       });
+            // Closing the receipt is serialised with the other calls that go through
+            // InvokeInThreadFPTR.
+            var tsk = Task.Run(() => CloseCheck());
 
             // If CloseCheck takes longer than OperationTimeout, the callback gets -1 even though
             // the receipt may still be closed afterwards.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -96,12 +93,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void CloseDirectoryAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.CloseDirectory();
-                      });
+            var tsk = Task.Run(() => CloseDirectory());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -126,14 +120,11 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void CloseFileAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.CloseFile();
-                      });
+            var tsk = Task.Run(() => CloseFile());
 
             // After a timeout, the file may still be closed by the running task, so the state of
             // the device and the -1 result can disagree.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -154,16 +145,13 @@ namespace LorriLio.Droid.Providers
         }
         
         /// <summary>
-        /// Pool-thread variant of CloseModem. The device is not enabled first.
+        /// Pool-thread variant of CloseModem. The blocking form enables the device first.
         /// </summary>
         public async void CloseModemAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.CloseModem();
-                      });
+            var tsk = Task.Run(() => CloseModem());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -189,12 +177,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ClosePinPadAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.ClosePinPad();
-                      });
+            var tsk = Task.Run(() => ClosePinPad());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -218,12 +203,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void CloseWiFiAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.CloseWiFi();
-                      });
+            var tsk = Task.Run(() => CloseWiFi());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -248,12 +230,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ContinuePrintAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.ContinuePrint();
-                      });
+            var tsk = Task.Run(() => ContinuePrint());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -283,12 +262,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void CorrectionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.Correction();
-                      });
+            var tsk = Task.Run(() => Correction());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -315,12 +291,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void DeleteFileFromSDAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.DeleteFileFromSD();
-                      });
+            var tsk = Task.Run(() => DeleteFileFromSD());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -347,12 +320,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void DeleteLastBarcodeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.DeleteLastBarcode();
-                      });
+            var tsk = Task.Run(() => DeleteLastBarcode());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -379,12 +349,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void DeleteLastPictureAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.DeleteLastPicture();
-                      });
+            var tsk = Task.Run(() => DeleteLastPicture());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -409,12 +376,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void DemoPrintAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.DemoPrint();
-                      });
+            var tsk = Task.Run(() => DemoPrint());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -438,12 +402,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void DiscountAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.Discount();
-                      });
+            var tsk = Task.Run(() => Discount());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -467,12 +428,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EKLZActivateAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EKLZActivate();
-                      });
+            var tsk = Task.Run(() => EKLZActivate());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -497,12 +455,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EKLZCloseArchiveAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EKLZCloseArchive();
-                      });
+            var tsk = Task.Run(() => EKLZCloseArchive());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -527,12 +482,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EKLZGetKPKAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EKLZGetKPK();
-                      });
+            var tsk = Task.Run(() => EKLZGetKPK());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -557,12 +509,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EKLZGetStatusAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EKLZGetStatus();
-                      });
+            var tsk = Task.Run(() => EKLZGetStatus());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -587,12 +536,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EndAddAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EndAdd();
-                      });
+            var tsk = Task.Run(() => EndAdd());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -617,12 +563,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EndDocumentAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EndDocument();
-                      });
+            var tsk = Task.Run(() => EndDocument());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -647,12 +590,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EndFormFiscalPropertyAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EndFormFiscalProperty();
-                      });
+            var tsk = Task.Run(() => EndFormFiscalProperty());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -677,12 +617,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void EndReportAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.EndReport();
-                      });
+            var tsk = Task.Run(() => EndReport());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -707,12 +644,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void FeedAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.Feed();
-                      });
+            var tsk = Task.Run(() => Feed());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -742,12 +676,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void FiscalizationAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.Fiscalization();
-                      });
+            var tsk = Task.Run(() => Fiscalization());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -772,12 +703,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void FullCutAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.FullCut();
-                      });
+            var tsk = Task.Run(() => FullCut());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -803,12 +731,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void InitTablesAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.InitTables();
-                      });
+            var tsk = Task.Run(() => InitTables());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -833,12 +758,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void NewDocumentAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.NewDocument();
-                      });
+            var tsk = Task.Run(() => NewDocument());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -868,12 +790,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void OpenCheckAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.OpenCheck();
-                      });
+            var tsk = Task.Run(() => OpenCheck());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -898,12 +817,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void OpenDirectoryAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.OpenDirectory();
-                      });
+            var tsk = Task.Run(() => OpenDirectory());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -928,12 +844,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void OpenDrawerAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.OpenDrawer();
-                      });
+            var tsk = Task.Run(() => OpenDrawer());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -958,12 +871,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void OpenFileAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.OpenFile();
-                      });
+            var tsk = Task.Run(() => OpenFile());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -988,12 +898,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void OpenModemAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                      {
-                          return _fptrProvider.OpenModem();
-                      });
+            var tsk = Task.Run(() => OpenModem());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }

@@ -60,8 +60,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ResetSingleSettingsAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.ResetSingleSettings(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => ResetSingleSettings());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -90,8 +90,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ResetSummaryAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.ResetSummary(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => ResetSummary());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -120,8 +120,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReturnAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.Return(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => Return());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -148,8 +148,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReturnCorrectionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.ReturnCorrection(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => ReturnCorrection());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -177,8 +177,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void RunCommandAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.RunCommand(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => RunCommand());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -205,8 +205,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void RunFNCommandAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.RunFNCommand(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => RunFNCommand());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -233,8 +233,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetCaptionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetCaption(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetCaption());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -261,8 +261,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetDateAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetDate(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetDate());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -290,8 +290,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetDateTimeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetDateTime(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetDateTime());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -318,8 +318,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetLicenseAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetLicense(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetLicense());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -346,8 +346,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetLogLvlAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetLogLvl(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetLogLvl());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -375,8 +375,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetModeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetMode(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetMode());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -404,8 +404,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetPointPositionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetPointPosition(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetPointPosition());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -432,8 +432,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetRecordAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetRecord(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetRecord());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -461,8 +461,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetSerialNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetSerialNumber(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetSerialNumber());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -490,8 +490,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetTableFieldAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetTableField(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetTableField());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -518,8 +518,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetTimeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetTime(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetTime());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -546,8 +546,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SetValueAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SetValue(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SetValue());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -575,8 +575,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ShowPropertiesAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.ShowProperties(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => ShowProperties());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -603,8 +603,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SoundAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.Sound(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => Sound());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -632,8 +632,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void StornoAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.Storno(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => Storno());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -661,8 +661,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void StornoPaymentAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.StornoPayment(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => StornoPayment());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -690,8 +690,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void StornoTaxAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.StornoTax(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => StornoTax());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -718,8 +718,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void SummTaxAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.SummTax(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => SummTax());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -747,8 +747,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void TechZeroAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.TechZero(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => TechZero());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -776,8 +776,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void TestConnectorAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.TestConnector(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => TestConnector());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -804,8 +804,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void WriteDataAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.WriteData(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => WriteData());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -833,8 +833,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void WriteFileToSDAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.WriteFileToSD(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => WriteFileToSD());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -862,8 +862,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void WriteFiscalPropertyAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.WriteFiscalProperty(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => WriteFiscalProperty());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -890,8 +890,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void WriteLogAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.WriteLog(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => WriteLog());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -918,8 +918,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void WriteModemAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.WriteModem(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => WriteModem());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -946,8 +946,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void WritePinPadAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task<int>.Run(() => { return _fptrProvider.WritePinPad(); });
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task<int>.Run(() => WritePinPad());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }

@@ -22,19 +22,17 @@ namespace LorriLio.Droid.Providers
     {
         #region property
         /// <summary>
-        /// Runs on a pool thread and waits at most OperationTimeout. If the read does not finish in
-        /// that time, -1 is reported. Unlike the synchronous getters, this does not call
-        /// Put_DeviceEnabled(true) first, and it does not go through InvokeInThreadFPTR.
+        /// Runs the synchronous getter on a pool thread and waits at most OperationTimeout. If the
+        /// read does not finish in that time, or fails, -1 is reported.
         /// </summary>
         public async void GetBottomMarginAsync(ResultEventHandler<int> callback)
         {
             // The read keeps running after a timeout. Its later result or exception is never
             // observed.
-            var tsk = Task.Run(() => _fptrProvider.Get_BottomMargin());
+            var tsk = Task.Run(() => GetBottomMargin());
             // Task.WhenAny returns whichever task finishes first. Comparing it with tsk tells a
-            // finished read from an expired delay. If the read faulted, it still counts as
-            // finished, so tsk.Result below rethrows as an AggregateException.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            // finished read from an expired delay. A read that faulted is reported like a timeout.
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 // The sender is always null, so handlers cannot tell which provider answered.
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
@@ -65,8 +63,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetBuildAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Build());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetBuild());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
                 return;
@@ -85,8 +83,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCaptionAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Caption());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCaption());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
                 return;
@@ -113,8 +111,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetCaptionIsSupportedAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CaptionIsSupported());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCaptionIsSupported());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
                 return;
@@ -133,8 +131,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCaptionNameAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CaptionName());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCaptionName());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
                 return;
@@ -153,8 +151,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCaptionPurposeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CaptionPurpose());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCaptionPurpose());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -180,8 +178,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetChangeAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Change());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetChange());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
                 return;
@@ -200,8 +198,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCharLineLengthAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CharLineLength());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCharLineLength());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -220,8 +218,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetChargeInSessionAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ChargeInSession());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetChargeInSession());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
                 return;
@@ -240,8 +238,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCheckNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CheckNumber());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCheckNumber());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -263,8 +261,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetCheckPaperPresentAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CheckPaperPresent());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCheckPaperPresent());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
                 return;
@@ -287,8 +285,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetCheckStateAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CheckState());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCheckState());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -307,8 +305,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCheckTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CheckType());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCheckType());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -327,8 +325,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetClassifierAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Classifier());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetClassifier());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
                 return;
@@ -347,8 +345,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetClearFlagAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ClearFlag());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetClearFlag());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
                 return;
@@ -373,8 +371,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetClsPtrAsync(ResultEventHandler<long> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ClsPtr());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetClsPtr());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<long>(tsk.Result));
                 return;
@@ -393,8 +391,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCodepageAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Codepage());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCodepage());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -413,8 +411,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCommandBufferAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CommandBuffer());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCommandBuffer());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
                 return;
@@ -433,8 +431,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCommandCodeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CommandCode());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCommandCode());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -453,8 +451,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetControlPaperPresentAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ControlPaperPresent());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetControlPaperPresent());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
                 return;
@@ -473,8 +471,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCountAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Count());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCount());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -493,8 +491,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCounterDimensionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CounterDimension());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCounterDimension());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -513,8 +511,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetCounterTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CounterType());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCounterType());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -537,8 +535,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetCoverOpenedAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_CoverOpened());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetCoverOpened());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
                 return;
@@ -562,16 +560,16 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDateAsync(ResultEventHandler<DateTime> callback)
         {
-            // The conversion runs inside the task, so an exception from Get_Date surfaces through
-            // tsk.Result.
-            var tsk = Task.Run(() => DateTimeOffset.FromUnixTimeMilliseconds(_fptrProvider.Get_Date().Time).LocalDateTime);
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            // The conversion runs inside the task, so an exception from Get_Date faults tsk and is
+            // reported like a timeout.
+            var tsk = Task.Run(() => GetDate());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<DateTime>(tsk.Result));
                 return;
             }
-            // On timeout the result is default(DateTime), which is DateTime.MinValue, 0001-01-01
-            // 00:00. Callers should check for it before using the date.
+            // On timeout or failure the result is default(DateTime), which is DateTime.MinValue,
+            // 0001-01-01 00:00. Callers should check for it before using the date.
             callback?.Invoke(null, new ResultEventArgs<DateTime>(default(DateTime)));
         }
 
@@ -586,8 +584,8 @@ namespace LorriLio.Droid.Providers
         public async void GetDateEndAsync(ResultEventHandler<DateTime> callback)
         {
             // Same epoch-milliseconds to local time conversion as GetDateAsync.
-            var tsk = Task.Run(() => DateTimeOffset.FromUnixTimeMilliseconds(_fptrProvider.Get_DateEnd().Time).LocalDateTime);
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetDateEnd());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<DateTime>(tsk.Result));
                 return;
@@ -607,8 +605,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetDepartmentAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Department());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetDepartment());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -627,8 +625,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetDestinationAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Destination());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetDestination());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -647,8 +645,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetDeviceDescriptionAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_DeviceDescription());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetDeviceDescription());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
                 return;
@@ -670,13 +668,13 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// This reads the flag without enabling first, so it can return false where
-        /// GetDeviceEnabled would return true. A timeout also gives false.
+        /// This reads the flag on the FPTR thread without enabling first, so it can return false
+        /// where GetDeviceEnabled would return true. A timeout or a failed read also gives false.
         /// </summary>
         public async void GetDeviceEnabledAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_DeviceEnabled());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => InvokeInThreadFPTR(() => _fptrProvider.Get_DeviceEnabled()));
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
                 return;
@@ -698,8 +696,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDeviceFfdVersionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_DeviceFfdVersion());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetDeviceFfdVersion());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
@@ -721,8 +719,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDeviceSettingsAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_DeviceSettings());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetDeviceSettings());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
                 return;

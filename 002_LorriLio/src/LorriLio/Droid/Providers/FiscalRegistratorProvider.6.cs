@@ -73,12 +73,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDeviceSingleSettingMappingAsync(string p0, ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DeviceSingleSettingMapping(p0);
-                });
+            var tsk = Task.Run(() => GetDeviceSingleSettingMapping(p0));
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             }
@@ -107,12 +104,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDirectoryAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_Directory();
-                });
+            var tsk = Task.Run(() => GetDirectory());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             }
@@ -142,12 +136,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDiscountInSessionAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DiscountInSession();
-                });
+            var tsk = Task.Run(() => GetDiscountInSession());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
             }
@@ -174,12 +165,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDiscountNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DiscountNumber();
-                });
+            var tsk = Task.Run(() => GetDiscountNumber());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -205,12 +193,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDiscountTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DiscountType();
-                });
+            var tsk = Task.Run(() => GetDiscountType());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -237,12 +222,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDocNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DocNumber();
-                });
+            var tsk = Task.Run(() => GetDocNumber());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -268,12 +250,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDocNumberEndAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DocNumberEnd();
-                });
+            var tsk = Task.Run(() => GetDocNumberEnd());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -299,12 +278,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDrawerOffTimeoutAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DrawerOffTimeout();
-                });
+            var tsk = Task.Run(() => GetDrawerOffTimeout());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -330,12 +306,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDrawerOnQuantityAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DrawerOnQuantity();
-                });
+            var tsk = Task.Run(() => GetDrawerOnQuantity());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -361,12 +334,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDrawerOnTimeoutAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DrawerOnTimeout();
-                });
+            var tsk = Task.Run(() => GetDrawerOnTimeout());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -397,12 +367,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDrawerOpenedAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DrawerOpened();
-                });
+            var tsk = Task.Run(() => GetDrawerOpened());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             }
@@ -428,12 +395,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDriverNameAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_DriverName();
-                });
+            var tsk = Task.Run(() => GetDriverName());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             }
@@ -459,12 +423,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetDurationAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_Duration();
-                });
+            var tsk = Task.Run(() => GetDuration());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -491,12 +452,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetEKLZFlagsAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_EKLZFlags();
-                });
+            var tsk = Task.Run(() => GetEKLZFlags());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -522,12 +480,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetEKLZKPKAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_EKLZKPK();
-                });
+            var tsk = Task.Run(() => GetEKLZKPK());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -553,12 +508,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetEKLZKPKNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_EKLZKPKNumber();
-                });
+            var tsk = Task.Run(() => GetEKLZKPKNumber());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -584,12 +536,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetENVDModeAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_ENVDMode();
-                });
+            var tsk = Task.Run(() => GetENVDMode());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             }
@@ -615,12 +564,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetEnableCheckSummAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_EnableCheckSumm();
-                });
+            var tsk = Task.Run(() => GetEnableCheckSumm());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             }
@@ -646,18 +592,15 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Same pattern. On timeout the callback receives -1 rather than an error code from the
-        /// driver. The error code read here reflects the driver's last operation, which may be one
-        /// started by another caller.
+        /// Same pattern, but read on the FPTR thread without the enable call. On timeout the
+        /// callback receives -1 rather than an error code from the driver. The error code read here
+        /// reflects the driver's last operation, which may be one started by another caller.
         /// </summary>
         public async void GetErrorCodeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_ErrorCode();
-                });
+            var tsk = Task.Run(() => InvokeInThreadFPTR(() => _fptrProvider.Get_ErrorCode()));
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -683,16 +626,13 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Same pattern. null on timeout.
+        /// Same pattern as GetErrorCodeAsync. null on timeout.
         /// </summary>
         public async void GetErrorDataAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_ErrorData();
-                });
+            var tsk = Task.Run(() => InvokeInThreadFPTR(() => _fptrProvider.Get_ErrorData()));
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             }
@@ -721,12 +661,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFNErrorAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FNError();
-                });
+            var tsk = Task.Run(() => GetFNError());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -752,12 +689,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFNFfdVersionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FNFfdVersion();
-                });
+            var tsk = Task.Run(() => GetFNFfdVersion());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -787,12 +721,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFNFiscalAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FNFiscal();
-                });
+            var tsk = Task.Run(() => GetFNFiscal());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             }
@@ -821,12 +752,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFNStateAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FNState();
-                });
+            var tsk = Task.Run(() => GetFNState());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -852,12 +780,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFeedValueAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FeedValue();
-                });
+            var tsk = Task.Run(() => GetFeedValue());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -883,12 +808,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFfdVersionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FfdVersion();
-                });
+            var tsk = Task.Run(() => GetFfdVersion());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -914,12 +836,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFieldAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_Field();
-                });
+            var tsk = Task.Run(() => GetField());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -945,12 +864,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFieldTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FieldType();
-                });
+            var tsk = Task.Run(() => GetFieldType());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -976,12 +892,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFileNameAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FileName();
-                });
+            var tsk = Task.Run(() => GetFileName());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             }
@@ -1008,12 +921,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFileOffsetAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() =>
-                {
-                    return _fptrProvider.Get_FileOffset();
-                });
+            var tsk = Task.Run(() => GetFileOffset());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }

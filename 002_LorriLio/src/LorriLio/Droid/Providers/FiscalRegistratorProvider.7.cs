@@ -50,12 +50,10 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFileOpenTypeAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_FileOpenType());
+            Task<int> tsk = Task.Run(() => GetFileOpenType());
 
-            // If the read throws, tsk.Result rethrows it wrapped in an AggregateException. Because
-            // the method is async void, that exception does not reach the caller, and the callback
-            // is not invoked.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            // If the read throws, tsk.Result is not read and the callback gets -1.
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -76,9 +74,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFileReadSizeAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_FileReadSize());
+            Task<int> tsk = Task.Run(() => GetFileReadSize());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -99,9 +97,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFileSizeAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_FileSize());
+            Task<int> tsk = Task.Run(() => GetFileSize());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -126,9 +124,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFiscalAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_Fiscal());
+            Task<bool> tsk = Task.Run(() => GetFiscal());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -148,9 +146,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFiscalPropertyNumberAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_FiscalPropertyNumber());
+            Task<int> tsk = Task.Run(() => GetFiscalPropertyNumber());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -170,9 +168,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFiscalPropertyPrintAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FiscalPropertyPrint());
+            Task<bool> tsk = Task.Run(() => GetFiscalPropertyPrint());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -189,9 +187,9 @@ namespace LorriLio.Droid.Providers
 
         public async void GetFiscalPropertyTypeAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_FiscalPropertyType());
+            Task<int> tsk = Task.Run(() => GetFiscalPropertyType());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -211,9 +209,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFiscalPropertyUserAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FiscalPropertyUser());
+            Task<bool> tsk = Task.Run(() => GetFiscalPropertyUser());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -237,9 +235,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFiscalPropertyValueAsync(ResultEventHandler<string> callback)
         {
-            Task<string> tsk = Task.Run(() => _fptrProvider.Get_FiscalPropertyValue());
+            Task<string> tsk = Task.Run(() => GetFiscalPropertyValue());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -260,9 +258,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFontBoldAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FontBold());
+            Task<bool> tsk = Task.Run(() => GetFontBold());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -285,9 +283,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFontDblHeightAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FontDblHeight());
+            Task<bool> tsk = Task.Run(() => GetFontDblHeight());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -307,9 +305,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFontDblWidthAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FontDblWidth());
+            Task<bool> tsk = Task.Run(() => GetFontDblWidth());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -329,9 +327,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFontItalicAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FontItalic());
+            Task<bool> tsk = Task.Run(() => GetFontItalic());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -351,9 +349,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFontNegativeAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FontNegative());
+            Task<bool> tsk = Task.Run(() => GetFontNegative());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -373,9 +371,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFontUnderlineAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_FontUnderline());
+            Task<bool> tsk = Task.Run(() => GetFontUnderline());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -395,9 +393,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetFrequencyAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_Frequency());
+            Task<int> tsk = Task.Run(() => GetFrequency());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -418,9 +416,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetHasNotSendedDocsAsync(ResultEventHandler<bool> callback)
         {
-            Task<bool> tsk = Task.Run(() => _fptrProvider.Get_HasNotSendedDocs());
+            Task<bool> tsk = Task.Run(() => GetHasNotSendedDocs());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -440,9 +438,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetHeightAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_Height());
+            Task<int> tsk = Task.Run(() => GetHeight());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -465,9 +463,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetINNAsync(ResultEventHandler<string> callback)
         {
-            Task<string> tsk = Task.Run(() => _fptrProvider.Get_INN());
+            Task<string> tsk = Task.Run(() => GetINN());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -487,9 +485,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetInfoLineAsync(ResultEventHandler<string> callback)
         {
-            Task<string> tsk = Task.Run(() => _fptrProvider.Get_InfoLine());
+            Task<string> tsk = Task.Run(() => GetInfoLine());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -510,9 +508,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetJournalBrightnessAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_JournalBrightness());
+            Task<int> tsk = Task.Run(() => GetJournalBrightness());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -532,9 +530,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetJournalFontAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_JournalFont());
+            Task<int> tsk = Task.Run(() => GetJournalFont());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -554,9 +552,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetJournalFontHeightAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_JournalFontHeight());
+            Task<int> tsk = Task.Run(() => GetJournalFontHeight());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -576,9 +574,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetJournalLinespacingAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_JournalLinespacing());
+            Task<int> tsk = Task.Run(() => GetJournalLinespacing());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -602,9 +600,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetJrnCharLineLengthAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_JrnCharLineLength());
+            Task<int> tsk = Task.Run(() => GetJrnCharLineLength());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -628,9 +626,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetJrnPixelLineLengthAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_JrnPixelLineLength());
+            Task<int> tsk = Task.Run(() => GetJrnPixelLineLength());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -650,9 +648,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetLeftMarginAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_LeftMargin());
+            Task<int> tsk = Task.Run(() => GetLeftMargin());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -675,9 +673,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetLicenseAsync(ResultEventHandler<string> callback)
         {
-            Task<string> tsk = Task.Run(() => _fptrProvider.Get_License());
+            Task<string> tsk = Task.Run(() => GetLicense());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -701,9 +699,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetLicenseExpiredDateAsync(ResultEventHandler<string> callback)
         {
-            Task<string> tsk = Task.Run(() => _fptrProvider.Get_LicenseExpiredDate());
+            Task<string> tsk = Task.Run(() => GetLicenseExpiredDate());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -723,9 +721,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetLicenseNumberAsync(ResultEventHandler<int> callback)
         {
-            Task<int> tsk = Task.Run(() => _fptrProvider.Get_LicenseNumber());
+            Task<int> tsk = Task.Run(() => GetLicenseNumber());
 
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));

@@ -55,9 +55,9 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetLogLvlAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_LogLvl());
+			var tsk = Task.Run(() => GetLogLvl());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -74,9 +74,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetLogicalNumberAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_LogicalNumber());
+			var tsk = Task.Run(() => GetLogicalNumber());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -97,9 +97,9 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetMachineNumberAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_MachineNumber());
+			var tsk = Task.Run(() => GetMachineNumber());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -116,9 +116,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetMemoryAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Memory());
+			var tsk = Task.Run(() => GetMemory());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -135,9 +135,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Mode());
+			var tsk = Task.Run(() => GetMode());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -154,9 +154,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModelAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Model());
+			var tsk = Task.Run(() => GetModel());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -177,9 +177,9 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetModemAddressAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemAddress());
+			var tsk = Task.Run(() => GetModemAddress());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -196,9 +196,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModemConnectionTypeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemConnectionType());
+			var tsk = Task.Run(() => GetModemConnectionType());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -223,9 +223,9 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetModemDeviceAsync(ResultEventHandler<long> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemDevice());
+			var tsk = Task.Run(() => GetModemDevice());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<long>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<long>(0));
@@ -242,9 +242,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModemErrorAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemError());
+			var tsk = Task.Run(() => GetModemError());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -261,9 +261,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModemModeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemMode());
+			var tsk = Task.Run(() => GetModemMode());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -280,9 +280,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModemOperatorAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemOperator());
+			var tsk = Task.Run(() => GetModemOperator());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -299,9 +299,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModemPortAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemPort());
+			var tsk = Task.Run(() => GetModemPort());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -318,9 +318,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModemSignalAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemSignal());
+			var tsk = Task.Run(() => GetModemSignal());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -337,9 +337,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetModemStatusAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_ModemStatus());
+			var tsk = Task.Run(() => GetModemStatus());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -356,9 +356,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetNameAsync(ResultEventHandler<string> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Name());
+			var tsk = Task.Run(() => GetName());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<string>(null));
@@ -379,9 +379,9 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetNeedResultFlagAsync(ResultEventHandler<bool> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_NeedResultFlag());
+			var tsk = Task.Run(() => GetNeedResultFlag());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -398,9 +398,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetNetworkErrorAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_NetworkError());
+			var tsk = Task.Run(() => GetNetworkError());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -417,9 +417,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetOFDErrorAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_OFDError());
+			var tsk = Task.Run(() => GetOFDError());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -436,9 +436,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetOperationTypeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_OperationType());
+			var tsk = Task.Run(() => GetOperationType());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -455,9 +455,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetOperatorAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_Operator());
+			var tsk = Task.Run(() => GetOperator());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -478,9 +478,9 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetOutOfPaperAsync(ResultEventHandler<bool> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_OutOfPaper());
+			var tsk = Task.Run(() => GetOutOfPaper());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<bool>(false));
@@ -497,9 +497,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPLUNumberAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PLUNumber());
+			var tsk = Task.Run(() => GetPLUNumber());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -516,9 +516,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPictureNumberAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PictureNumber());
+			var tsk = Task.Run(() => GetPictureNumber());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -535,9 +535,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPictureStateAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PictureState());
+			var tsk = Task.Run(() => GetPictureState());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -554,9 +554,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPinPadDeviceAsync(ResultEventHandler<long> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PinPadDevice());
+			var tsk = Task.Run(() => GetPinPadDevice());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<long>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<long>(0));
@@ -573,9 +573,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPinPadModeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PinPadMode());
+			var tsk = Task.Run(() => GetPinPadMode());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -592,9 +592,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPixelLineLengthAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PixelLineLength());
+			var tsk = Task.Run(() => GetPixelLineLength());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -611,9 +611,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPositionPaymentTypeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PositionPaymentType());
+			var tsk = Task.Run(() => GetPositionPaymentType());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -630,9 +630,9 @@ namespace LorriLio.Droid.Providers
 		
 		public async void GetPositionQuantityTypeAsync(ResultEventHandler<int> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PositionQuantityType());
+			var tsk = Task.Run(() => GetPositionQuantityType());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -657,9 +657,9 @@ namespace LorriLio.Droid.Providers
 		/// </summary>
 		public async void GetPositionSumAsync(ResultEventHandler<double> callback)
 		{
-			var tsk = Task.Run(() => _fptrProvider.Get_PositionSum());
+			var tsk = Task.Run(() => GetPositionSum());
 			var taskOrTimeout = await Task.WhenAny(tsk, Task.Delay(OperationTimeout));
-			if (taskOrTimeout == tsk)
+			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
 			else
 				callback?.Invoke(null, new ResultEventArgs<double>(0));

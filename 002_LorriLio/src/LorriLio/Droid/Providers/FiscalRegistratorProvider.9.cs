@@ -10,18 +10,17 @@ namespace LorriLio.Droid.Providers
     public partial class FiscalRegistratorProvider : IFiscalRegistratorProvider
 	{
         /// <summary>
-        /// Each async reader runs the driver call on the thread pool and races it against
+        /// Each async reader runs its blocking form on the thread pool and races it against
         /// OperationTimeout. Whichever finishes first decides the value passed to the callback. The
         /// callback always gets null as its sender.
         /// </summary>
         public async void GetPositionTypeAsync(ResultEventHandler<int> callback)
         {
-            // This runs through Task.Run rather than InvokeInThreadFPTR, and it does not call
-            // Put_DeviceEnabled first. The read happens in whatever state the device was left in.
-            var tsk = Task.Run(() => _fptrProvider.Get_PositionType());
+            // GetPositionType goes through InvokeInThreadFPTR and calls Put_DeviceEnabled first.
+            var tsk = Task.Run(() => GetPositionType());
             // Task.WhenAny does not cancel the loser. After a timeout the driver call keeps
             // running in the background, and its result is dropped.
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -49,11 +48,10 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPowerSupplyStateAsync(ResultEventHandler<int> callback)
         {
-            // tsk.Result is read only after WhenAny reports this task as finished, so it does not
-            // block. If the driver call threw, reading Result rethrows the error wrapped in an
-            // AggregateException inside this async void method.
-            var tsk = Task.Run(() => _fptrProvider.Get_PowerSupplyState());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            // tsk.Result is read only after WhenAny reports this task as run to completion, so it
+            // does not block. If the driver call threw, the callback gets the timeout value.
+            var tsk = Task.Run(() => GetPowerSupplyState());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -69,8 +67,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetPowerSupplyTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PowerSupplyType());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPowerSupplyType());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -90,8 +88,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPowerSupplyValueAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PowerSupplyValue());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPowerSupplyValue());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<double>(0));
         }
@@ -111,8 +109,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPriceAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Price());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrice());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<double>(0));
         }
@@ -131,8 +129,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPrintBarcodeTextAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PrintBarcodeText());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrintBarcodeText());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<bool>(false));
         }
@@ -148,8 +146,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetPrintCheckAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PrintCheck());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrintCheck());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<bool>(false));
         }
@@ -165,8 +163,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetPrintPurposeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PrintPurpose());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrintPurpose());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -186,8 +184,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPrinterConnectionFailedAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PrinterConnectionFailed());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrinterConnectionFailed());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<bool>(false));
         }
@@ -206,8 +204,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPrinterCutMechanismErrorAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PrinterCutMechanismError());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrinterCutMechanismError());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<bool>(false));
         }
@@ -226,8 +224,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPrinterMechanismErrorAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PrinterMechanismError());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrinterMechanismError());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<bool>(false));
         }
@@ -246,8 +244,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetPrinterOverheatErrorAsync(ResultEventHandler<bool> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_PrinterOverheatError());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetPrinterOverheatError());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<bool>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<bool>(false));
         }
@@ -266,8 +264,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetQuantityAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Quantity());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetQuantity());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<double>(0));
         }
@@ -286,8 +284,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetRcpCharLineLengthAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_RcpCharLineLength());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetRcpCharLineLength());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -303,8 +301,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetRcpPixelLineLengthAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_RcpPixelLineLength());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetRcpPixelLineLength());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -320,8 +318,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetReadSizeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ReadSize());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetReadSize());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -337,8 +335,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetReceiptBrightnessAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ReceiptBrightness());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetReceiptBrightness());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -354,8 +352,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetReceiptFontAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ReceiptFont());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetReceiptFont());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -371,8 +369,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetReceiptFontHeightAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ReceiptFontHeight());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetReceiptFontHeight());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -388,8 +386,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetReceiptLinespacingAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ReceiptLinespacing());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetReceiptLinespacing());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -405,8 +403,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetRegisterNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_RegisterNumber());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetRegisterNumber());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -425,8 +423,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetRemainderAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Remainder());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetRemainder());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<double>(0));
         }
@@ -442,8 +440,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetReportTypeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ReportType());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetReportType());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -464,8 +462,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetResultCodeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ResultCode());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetResultCode());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -483,8 +481,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetResultDescriptionAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ResultDescription());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetResultDescription());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<string>(null));
         }
@@ -500,8 +498,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetRowAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Row());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetRow());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -520,8 +518,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetScaleAsync(ResultEventHandler<double> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Scale());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetScale());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<double>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<double>(0));
         }
@@ -537,8 +535,8 @@ namespace LorriLio.Droid.Providers
 
         public async void GetScannerModeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ScannerMode());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetScannerMode());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -557,8 +555,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetScannerPortHandlerAsync(ResultEventHandler<long> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_ScannerPortHandler());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetScannerPortHandler());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<long>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<long>(0));
         }
@@ -577,8 +575,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetSerialNumberAsync(ResultEventHandler<string> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_SerialNumber());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetSerialNumber());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<string>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<string>(null));
         }
@@ -597,8 +595,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetSessionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_Session());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetSession());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }
@@ -617,8 +615,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void GetSessionEndAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Get_SessionEnd());
-            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk)
+            var tsk = Task.Run(() => GetSessionEnd());
+            if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else callback?.Invoke(null, new ResultEventArgs<int>(-1));
         }

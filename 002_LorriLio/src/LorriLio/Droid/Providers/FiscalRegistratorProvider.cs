@@ -51,7 +51,7 @@ namespace LorriLio.Droid.Providers
 
         /// <summary>
         /// Runs an action through _threadQueues. The device-thread path is used by the synchronous
-        /// methods and by the settings write below; the *Async methods do not use it.
+        /// methods and by the settings write below; the *Async methods reach it through them.
         /// </summary>
         private void InvokeInThreadFPTR(Action action)
         {
@@ -375,19 +375,19 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Each *Async operation below runs the driver call on a thread-pool task rather than the
-        /// device thread. It does not enable the device first. It races the call against
-        /// OperationTimeout.
+        /// Each *Async operation below runs its synchronous form from a thread-pool task, so the
+        /// driver call still runs on the device thread. It races the call against
+        /// OperationTimeout; a call that throws is reported like a timeout.
         /// </summary>
         public async void AddBarcodeAsync(ResultEventHandler<int> callback)
         {
             // This task is never cancelled. After a timeout the driver call keeps running and its
             // result is discarded.
-            var tsk = Task.Run(() => _fptrProvider.AddBarcode());
+            var tsk = Task.Run(() => AddBarcode());
             // Task.Delay treats -1 as an infinite wait and 0 as already elapsed. Any other
             // negative value makes it throw. With 0, the callback gets -1 unless the call has
             // already finished by the time WhenAny runs.
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -410,8 +410,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void AddFiscalPropertyAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.AddFiscalProperty());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => AddFiscalProperty());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -430,8 +430,8 @@ namespace LorriLio.Droid.Providers
 
         public async void AddPictureAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.AddPicture());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => AddPicture());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -450,8 +450,8 @@ namespace LorriLio.Droid.Providers
 
         public async void AddPictureFromFileAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.AddPictureFromFile());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => AddPictureFromFile());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -470,8 +470,8 @@ namespace LorriLio.Droid.Providers
 
         public async void AddTextFieldAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.AddTextField());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => AddTextField());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -490,8 +490,8 @@ namespace LorriLio.Droid.Providers
 
         public async void AdvancedOpenDrawerAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.AdvancedOpenDrawer());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => AdvancedOpenDrawer());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -510,8 +510,8 @@ namespace LorriLio.Droid.Providers
 
         public async void AnnulateAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Annulate());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => Annulate());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -530,8 +530,8 @@ namespace LorriLio.Droid.Providers
 
         public async void ApplySingleSettingsAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ApplySingleSettings());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => ApplySingleSettings());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -551,13 +551,13 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Like the other async variants, this runs off the device thread, and -1 means the timeout
-        /// won.
+        /// Like the other async variants, this waits on a thread-pool task, and -1 means the
+        /// timeout won or the call failed.
         /// </summary>
         public async void BeepAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Beep());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => Beep());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -576,8 +576,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BeginAddAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BeginAdd());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BeginAdd());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -596,8 +596,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BeginDocumentAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BeginDocument());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BeginDocument());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -616,8 +616,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BeginFormFiscalPropertyAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BeginFormFiscalProperty());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BeginFormFiscalProperty());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -636,8 +636,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BeginReportAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BeginReport());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BeginReport());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -660,8 +660,8 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void BuyAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Buy());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => Buy());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -680,8 +680,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BuyAnnulateAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BuyAnnulate());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BuyAnnulate());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -700,8 +700,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BuyCorrectionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BuyCorrection());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BuyCorrection());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -720,8 +720,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BuyReturnAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BuyReturn());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BuyReturn());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -740,8 +740,8 @@ namespace LorriLio.Droid.Providers
 
         public async void BuyReturnCorrectionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.BuyReturnCorrection());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => BuyReturnCorrection());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -762,8 +762,8 @@ namespace LorriLio.Droid.Providers
         {
             // On timeout, -1 is reported while CancelCheck may still be running against the
             // device.
-            var tsk = Task.Run(() => _fptrProvider.CancelCheck());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => CancelCheck());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -782,8 +782,8 @@ namespace LorriLio.Droid.Providers
 
         public async void CashIncomeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.CashIncome());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => CashIncome());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -802,8 +802,8 @@ namespace LorriLio.Droid.Providers
 
         public async void CashOutcomeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.CashOutcome());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => CashOutcome());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -822,8 +822,8 @@ namespace LorriLio.Droid.Providers
 
         public async void ChargeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Charge());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => Charge());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -842,8 +842,8 @@ namespace LorriLio.Droid.Providers
 
         public async void ClearBarcodeArrayAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ClearBarcodeArray());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => ClearBarcodeArray());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));
@@ -862,8 +862,8 @@ namespace LorriLio.Droid.Providers
 
         public async void ClearOutputAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ClearOutput());
-            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk)
+            var tsk = Task.Run(() => ClearOutput());
+            if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
                 callback?.Invoke(null, new ResultEventArgs<int>(-1));

@@ -60,9 +60,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void OpenSessionAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.OpenSession());
+            var tsk = Task.Run(() => OpenSession());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -91,9 +91,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void OpenWiFiAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.OpenWiFi());
+            var tsk = Task.Run(() => OpenWiFi());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -123,9 +123,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PartialCutAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PartialCut());
+            var tsk = Task.Run(() => PartialCut());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -155,9 +155,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PaymentAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Payment());
+            var tsk = Task.Run(() => Payment());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -185,9 +185,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PowerOffAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PowerOff());
+            var tsk = Task.Run(() => PowerOff());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -215,9 +215,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PowerOffModemAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PowerOffModem());
+            var tsk = Task.Run(() => PowerOffModem());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -245,9 +245,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PowerOffPinPadAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PowerOffPinPad());
+            var tsk = Task.Run(() => PowerOffPinPad());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -275,9 +275,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PowerOffWiFiAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PowerOffWiFi());
+            var tsk = Task.Run(() => PowerOffWiFi());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -301,13 +301,13 @@ namespace LorriLio.Droid.Providers
         }
 
         /// <summary>
-        /// Callback form of PowerOnModem. The driver call is made without setting DeviceEnabled.
+        /// Callback form of PowerOnModem. The blocking form sets DeviceEnabled first.
         /// </summary>
         public async void PowerOnModemAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PowerOnModem());
+            var tsk = Task.Run(() => PowerOnModem());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -335,9 +335,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PowerOnPinPadAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PowerOnPinPad());
+            var tsk = Task.Run(() => PowerOnPinPad());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -365,9 +365,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PowerOnWiFiAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PowerOnWiFi());
+            var tsk = Task.Run(() => PowerOnWiFi());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -397,9 +397,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintBarcodeAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintBarcode());
+            var tsk = Task.Run(() => PrintBarcode());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -428,9 +428,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintBarcodeByNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintBarcodeByNumber());
+            var tsk = Task.Run(() => PrintBarcodeByNumber());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -458,9 +458,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintFooterAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintFooter());
+            var tsk = Task.Run(() => PrintFooter());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -489,9 +489,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintFormattedTextAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintFormattedText());
+            var tsk = Task.Run(() => PrintFormattedText());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -519,9 +519,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintHeaderAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintHeader());
+            var tsk = Task.Run(() => PrintHeader());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -549,9 +549,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintLastCheckCopyAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintLastCheckCopy());
+            var tsk = Task.Run(() => PrintLastCheckCopy());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -580,9 +580,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintPictureAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintPicture());
+            var tsk = Task.Run(() => PrintPicture());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -610,9 +610,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintPictureByNumberAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintPictureByNumber());
+            var tsk = Task.Run(() => PrintPictureByNumber());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -640,9 +640,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void PrintStringAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.PrintString());
+            var tsk = Task.Run(() => PrintString());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -672,9 +672,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReadDirectoryAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ReadDirectory());
+            var tsk = Task.Run(() => ReadDirectory());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -702,9 +702,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReadFileAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ReadFile());
+            var tsk = Task.Run(() => ReadFile());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -732,9 +732,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReadFiscalPropertyAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ReadFiscalProperty());
+            var tsk = Task.Run(() => ReadFiscalProperty());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -762,9 +762,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReadModemAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ReadModem());
+            var tsk = Task.Run(() => ReadModem());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -792,9 +792,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReadPinPadAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ReadPinPad());
+            var tsk = Task.Run(() => ReadPinPad());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -822,9 +822,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReadWiFiAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ReadWiFi());
+            var tsk = Task.Run(() => ReadWiFi());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -853,9 +853,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void RegistrationAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Registration());
+            var tsk = Task.Run(() => Registration());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -883,9 +883,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ReportAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.Report());
+            var tsk = Task.Run(() => Report());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -913,9 +913,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ResetChargeDiscountAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ResetChargeDiscount());
+            var tsk = Task.Run(() => ResetChargeDiscount());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -943,9 +943,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ResetFiscalPropertiesAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ResetFiscalProperties());
+            var tsk = Task.Run(() => ResetFiscalProperties());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
@@ -974,9 +974,9 @@ namespace LorriLio.Droid.Providers
         /// </summary>
         public async void ResetLogLvlAsync(ResultEventHandler<int> callback)
         {
-            var tsk = Task.Run(() => _fptrProvider.ResetLogLvl());
+            var tsk = Task.Run(() => ResetLogLvl());
 
-            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)))
+            if (tsk == await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) && tsk.Status == TaskStatus.RanToCompletion)
             {
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             }
