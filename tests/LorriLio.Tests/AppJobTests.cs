@@ -191,6 +191,10 @@ namespace T
                 Assert.Equal(2.5, Converter.ToDouble("2,5"));
                 Assert.Equal(2.5, Converter.ToDouble("2.5"));
                 Assert.Equal(2.5m, Converter.ToDecimal("2.5"));
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.Equal(2.5, Converter.ToDouble("2.5"));
+                Assert.Equal(2.5m, Converter.ToDecimal("2.5"));
+                Assert.Equal(1000.5, Converter.ToDouble("1.000,5"));
             }
             finally
             {
@@ -216,6 +220,10 @@ namespace T
             Assert.False(results.Take().Finished);
             TaskFactory.RunTaskWithTimeout(() => new TaskCompletionResult("value"), TimeSpan.FromSeconds(5), results.Add);
             Assert.Equal("value", results.Take().Result);
+            TaskFactory.RunTaskWithTimeout(new Action(() => { throw new InvalidOperationException(); }), TimeSpan.FromSeconds(5), results.Add);
+            Assert.False(results.Take().Finished);
+            TaskFactory.RunTaskWithTimeout(new Func<TaskCompletionResult>(() => { throw new InvalidOperationException(); }), TimeSpan.FromSeconds(5), results.Add);
+            Assert.False(results.Take().Finished);
         }
 
         [Fact]

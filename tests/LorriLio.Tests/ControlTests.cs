@@ -53,7 +53,10 @@ namespace LorriLio.Tests
             });
             Assert.Equal("Required", field.Error);
 
-            Assert.IsType<Component>(Screens.Field("extra"));
+            var extra = Assert.IsType<Component>(Screens.Field("extra"));
+            extra.AddChild("second");
+            extra.Insert(0, "first");
+            Assert.Equal(new object[] { "first", "second" }, extra.Controls);
             Assert.True(host.Tap("agree") && ((CheckBox)Screens.Field("agree")).Checked);
         }
 
@@ -171,6 +174,7 @@ ScrollView { height: 100px; } ScrollView TextView { height: 60px; } SwipeHorizon
         {
             map.AddMarker(""Home"", 55.75, 37.62, ""red"");
             map.CalculateRoute(WebMapGoogle.Travel.Walking(), WebMapGoogle.Point.Make(""Moscow""), WebMapGoogle.Point.Make(55.75, 37.62));
+            map.CalculateRoute(""O'Hare"", ""Loop"");
         }",
                     @"<VerticalLayout><WebView Id=""page"" Url=""$url"" /><WebMapGoogle Id=""map"" /><MediaPlayer Id=""player"" Path=""/private/sound.wav"" /></VerticalLayout>",
                     string.Empty,
@@ -179,7 +183,8 @@ ScrollView { height: 100px; } ScrollView TextView { height: 60px; } SwipeHorizon
                 var page = (Android.Webkit.WebView)host.FindView("page");
                 WaitFor(() => page.PageContent != null);
                 Assert.Equal("<html>hello</html>", page.PageContent);
-                Assert.Equal(new[] { "initialize();showMarker('Home', 55.75, 37.62, 'red');", "calculateRoute('Moscow', '55.75,37.62', 'WALKING', { });" },
+                Assert.Equal(new[] { "initialize();showMarker('Home', 55.75, 37.62, 'red');", "calculateRoute('Moscow', '55.75,37.62', 'WALKING', { });",
+                    "calculateRoute('O\\'Hare', 'Loop', 'DRIVING', { });" },
                     ((Android.Webkit.WebView)host.FindView("map")).EvaluatedScripts);
 
                 var player = (MediaPlayer)Screens.Current.GetControl("player", true);

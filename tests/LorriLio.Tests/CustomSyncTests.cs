@@ -29,7 +29,7 @@ namespace LorriLio.Tests
             {
                 Meta("Catalog_Goods", ("Id", typeof(Guid)), ("Name", typeof(string)), ("Qty", typeof(int)), ("Big", typeof(long)),
                     ("Price", typeof(decimal)), ("Weight", typeof(double)), ("Active", typeof(bool)), ("Flags", typeof(byte)),
-                    ("Date", typeof(DateTime)), ("Owner", typeof(Guid))),
+                    ("Date", typeof(DateTime)), ("Owner", typeof(Guid)), ("Stock", typeof(int))),
                 Meta("Document_Order", ("Id", typeof(Guid)), ("Number", typeof(string))),
             };
             var changed = new SyncEntity { Tablename = "Catalog_Goods", Timestamp = 42 };
@@ -43,6 +43,7 @@ namespace LorriLio.Tests
             changed.Fields["Flags"] = (byte)3;
             changed.Fields["Date"] = date;
             changed.Fields["Owner"] = "";
+            changed.Fields["Stock"] = null;
             changed.UpdateFields();
             var deleted = new SyncEntity { Tablename = "Document_Order", IsDeleted = true };
             var changeset = new Changeset(1, 2, new List<SyncEntity> { deleted }, new List<SyncEntity> { changed });
@@ -72,6 +73,7 @@ namespace LorriLio.Tests
             Assert.Equal((byte)3, c.Fields["Flags"]);
             Assert.Equal(date, c.Fields["Date"]);
             Assert.Equal(Guid.Empty, c.Fields["Owner"]);
+            Assert.Null(c.Fields["Stock"]);
         }
     }
 }

@@ -142,6 +142,17 @@ namespace T
             Assert.Equal("Port=1", Android.App.Application.StartedActivities.Last().GetStringExtra("ECR_DEVICE_SETTINGS"));
             Assert.Equal("Port=1;Speed=9600", SolutionContext.Invoke(kkm, "Settings"));
             Assert.Equal("Port=1", Fptr.Last.Get_DeviceSettings());
+            // Leaving the settings screen with Back keeps what was saved, and the app goes on.
+            Exception crash = null;
+            EventHandler<Android.Runtime.RaiseThrowableEventArgs> onCrash = (sender, e) => crash = e.Exception;
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += onCrash;
+            SettingsActivity.UserEdit = text => null;
+            main.RunOnMainSync(() => SolutionContext.Invoke(kkm, "OpenSettings"));
+            main.WaitForIdleSync();
+            SettingsActivity.UserEdit = null;
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= onCrash;
+            Assert.Null(crash);
+            Assert.Equal("Port=1;Speed=9600", SolutionContext.Invoke(kkm, "Settings"));
         }
 
         [Fact]

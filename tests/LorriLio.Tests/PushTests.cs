@@ -53,8 +53,8 @@ namespace T
                 Assert.True(PushNotification.IsInitialized);
 
                 // Delivered while the request runs, so the hook has run when it returns.
-                Assert.True(PushNotification.PushMessage("greeting", new[] { "ann", "bob" }, "order 7"));
-                Assert.Equal(new[] { "greeting|order 7" }, Messages());
+                Assert.True(PushNotification.PushMessage("greeting", new[] { "ann", "bob" }, "order 7 <cash & card>"));
+                Assert.Equal(new[] { "greeting|order 7 <cash & card>" }, Messages());
 
                 host.Background();
                 lock (NotificationManager.Posted)

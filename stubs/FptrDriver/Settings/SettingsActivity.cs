@@ -13,7 +13,7 @@ namespace Com.Zendaren.Drivers.Fptr.Settings
 		public const string JavaName = "com.zendaren.drivers.fptr.settings.SettingsActivity";
 		public const string DeviceSettings = "ECR_DEVICE_SETTINGS";
 
-		/// <summary>Stand-in hook: what the user makes of the settings on the screen; null leaves them as they are.</summary>
+		/// <summary>Stand-in hook: what the user makes of the settings on the screen; null leaves them as they are, and an edit that answers null is the user leaving with Back.</summary>
 		public static Func<string, string> UserEdit { get; set; }
 
 		public static void Install ()
@@ -21,7 +21,8 @@ namespace Com.Zendaren.Drivers.Fptr.Settings
 			Instrumentation.ActivityResponders [JavaName] = intent => {
 				var text = intent.GetStringExtra (DeviceSettings);
 				var edit = UserEdit;
-				return (Result.Ok, new Intent ().PutExtra (DeviceSettings, edit == null ? text : edit (text)));
+				var edited = edit == null ? text : edit (text);
+				return edited == null ? (Result.Canceled, null) : (Result.Ok, new Intent ().PutExtra (DeviceSettings, edited));
 			};
 		}
 	}
