@@ -1,4 +1,4 @@
-// Namespaces that the fiscal provider imports (FiscalRegistratorProvider.10.cs, .16.cs) and uses nothing from.
+// Namespaces that the fiscal provider imports and uses nothing from.
 namespace LorriLio.ClientModel3.Contracts
 {
 }

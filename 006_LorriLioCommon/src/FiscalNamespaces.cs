@@ -1,4 +1,4 @@
-// A namespace that the fiscal provider imports (FiscalRegistratorProvider.14.cs) and uses nothing from.
+// A namespace that the fiscal provider imports and uses nothing from.
 namespace LorriLio.Common.Settings
 {
 }

@@ -1,4 +1,4 @@
-// Namespaces that the fiscal provider imports (FiscalRegistratorProvider.3.cs, .12.cs, .14.cs) and uses
+// Namespaces that the fiscal provider imports and uses
 // nothing from. LorriLio.ValueStack stays a namespace: the value stack is LorriLio.Common.ValueStack.
 namespace LorriLio.Application.Config
 {

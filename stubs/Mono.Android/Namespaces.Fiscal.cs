@@ -1,5 +1,5 @@
 // Stand-in for namespaces of Android and of the USB-serial and HockeyApp binding packages that the fiscal
-// provider imports (FiscalRegistratorProvider.5.cs, .14.cs, .15.cs) and uses nothing from. A namespace
+// provider imports and uses nothing from. A namespace
 // reaches another assembly only through a type in it, hence an empty internal one in each.
 namespace Android.Text
 {

@@ -1,4 +1,4 @@
-// Namespaces that the fiscal provider imports (FiscalRegistratorProvider.12.cs, .13.cs) and uses nothing from.
+// Namespaces that the fiscal provider imports and uses nothing from.
 namespace LorriLio.Droid.DeviceProviders
 {
 }
