@@ -33,7 +33,7 @@ namespace LorriLio.Droid.Providers
             {
                 // -1 marks a timeout. The driver call may still finish later, but its result is
                 // never reported.
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -71,7 +71,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -101,7 +101,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -130,7 +130,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
         
@@ -157,7 +157,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -185,7 +185,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -211,7 +211,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -238,7 +238,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -270,7 +270,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -299,7 +299,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -328,7 +328,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
         
@@ -357,7 +357,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
         
@@ -384,7 +384,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -410,7 +410,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -436,7 +436,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -463,7 +463,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -490,7 +490,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -517,7 +517,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -544,7 +544,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -571,7 +571,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -598,7 +598,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -625,7 +625,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -652,7 +652,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -684,7 +684,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -711,7 +711,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -739,7 +739,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -766,7 +766,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -798,7 +798,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -825,7 +825,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -852,7 +852,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -879,7 +879,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -906,7 +906,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 

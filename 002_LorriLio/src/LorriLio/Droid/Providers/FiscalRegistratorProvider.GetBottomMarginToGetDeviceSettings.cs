@@ -40,7 +40,7 @@ namespace LorriLio.Droid.Providers
             }
             // Fallback on timeout. -1 is the fallback for every int getter here, so a device that
             // really reports -1 looks the same as a timeout.
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public double GetChargeInSession()
@@ -244,7 +244,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public bool GetCheckPaperPresent()
@@ -291,7 +291,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetCheckType()
@@ -311,7 +311,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public string GetClassifier()
@@ -397,7 +397,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public string GetCommandBuffer()
@@ -437,7 +437,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public bool GetControlPaperPresent()
@@ -477,7 +477,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetCounterDimension()
@@ -497,7 +497,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetCounterType()
@@ -517,7 +517,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public bool GetCoverOpened()
@@ -611,7 +611,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetDestination()
@@ -631,7 +631,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public string GetDeviceDescription()
@@ -702,7 +702,7 @@ namespace LorriLio.Droid.Providers
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
                 return;
             }
-            callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public string GetDeviceSettings()

@@ -174,7 +174,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -202,7 +202,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -231,7 +231,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -259,7 +259,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -287,7 +287,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -315,7 +315,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -343,7 +343,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -432,7 +432,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -461,7 +461,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -489,7 +489,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -517,7 +517,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -607,7 +607,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -670,7 +670,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -698,7 +698,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -761,7 +761,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -789,7 +789,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -817,7 +817,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -845,7 +845,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -873,7 +873,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -930,7 +930,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // прошло дофига времени - завершаем выполнение
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 

@@ -27,7 +27,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetFileReadSize()
@@ -79,7 +79,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetFileSize()
@@ -102,7 +102,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public bool GetFiscalPropertyPrint()
@@ -192,7 +192,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public bool GetFiscalPropertyUser()
@@ -398,7 +398,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public bool GetHasNotSendedDocs()
@@ -443,7 +443,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -513,7 +513,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetJournalFont()
@@ -535,7 +535,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetJournalFontHeight()
@@ -557,7 +557,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetJournalLinespacing()
@@ -579,7 +579,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -605,7 +605,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -631,7 +631,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetLeftMargin()
@@ -653,7 +653,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -726,7 +726,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		/// <summary>
@@ -60,7 +60,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetLogicalNumber()
@@ -79,7 +79,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public string GetMachineNumber()
@@ -121,7 +121,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetMode()
@@ -140,7 +140,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetModel()
@@ -159,7 +159,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public string GetModemAddress()
@@ -201,7 +201,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		/// <summary>
@@ -266,7 +266,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public string GetModemOperator()
@@ -304,7 +304,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetModemSignal()
@@ -323,7 +323,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetModemStatus()
@@ -342,7 +342,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public string GetName()
@@ -403,7 +403,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetOFDError()
@@ -422,7 +422,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetOperationType()
@@ -441,7 +441,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetOperator()
@@ -460,7 +460,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public bool GetOutOfPaper()
@@ -502,7 +502,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetPictureNumber()
@@ -521,7 +521,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetPictureState()
@@ -540,7 +540,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public long GetPinPadDevice()
@@ -578,7 +578,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetPixelLineLength()
@@ -597,7 +597,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetPositionPaymentType()
@@ -616,7 +616,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		public int GetPositionQuantityType()
@@ -635,7 +635,7 @@ namespace LorriLio.Droid.Providers
 			if (taskOrTimeout == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
 			else
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 		}
 		
 		/// <summary>

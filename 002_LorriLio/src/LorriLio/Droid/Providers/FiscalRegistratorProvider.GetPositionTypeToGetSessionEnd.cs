@@ -22,7 +22,7 @@ namespace LorriLio.Droid.Providers
             // running in the background, and its result is dropped.
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetPowerSupplyState());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetPowerSupplyType()
@@ -70,7 +70,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetPowerSupplyType());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public double GetPowerSupplyValue()
@@ -166,7 +166,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetPrintPurpose());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public bool GetPrinterConnectionFailed()
@@ -287,7 +287,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetRcpCharLineLength());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetRcpPixelLineLength()
@@ -304,7 +304,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetRcpPixelLineLength());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetReadSize()
@@ -321,7 +321,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetReadSize());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetReceiptBrightness()
@@ -338,7 +338,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetReceiptBrightness());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetReceiptFont()
@@ -355,7 +355,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetReceiptFont());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetReceiptFontHeight()
@@ -372,7 +372,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetReceiptFontHeight());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetReceiptLinespacing()
@@ -389,7 +389,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetReceiptLinespacing());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetRegisterNumber()
@@ -406,7 +406,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetRegisterNumber());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public double GetRemainder()
@@ -443,7 +443,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetReportType());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -465,7 +465,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetResultCode());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetRow());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public double GetScale()
@@ -538,7 +538,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetScannerMode());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public long GetScannerPortHandler()
@@ -598,7 +598,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetSession());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
 
         public int GetSessionEnd()
@@ -618,7 +618,7 @@ namespace LorriLio.Droid.Providers
             var tsk = Task.Run(() => GetSessionEnd());
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
     }
 }

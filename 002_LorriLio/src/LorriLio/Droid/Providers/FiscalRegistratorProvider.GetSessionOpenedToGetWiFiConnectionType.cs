@@ -78,7 +78,7 @@ namespace LorriLio.Droid.Providers
 			{
 				// -1 means only "no answer within OperationTimeout". It tells the caller nothing
 				// about the slip layout itself.
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -436,7 +436,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -480,7 +480,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -668,7 +668,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 

@@ -26,7 +26,7 @@ namespace LorriLio.Droid.Providers
 			{
 				// -1 is reported on timeout. A caller cannot tell this apart from a driver call
 				// that genuinely returned -1.
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -228,7 +228,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -339,7 +339,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -414,7 +414,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -437,7 +437,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -460,7 +460,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -483,7 +483,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -506,7 +506,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -532,7 +532,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -555,7 +555,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -578,7 +578,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -601,7 +601,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -628,7 +628,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -651,7 +651,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -674,7 +674,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -697,7 +697,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -720,7 +720,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -743,7 +743,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -769,7 +769,7 @@ namespace LorriLio.Droid.Providers
 			}
 			else
 			{
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace LorriLio.Droid.Providers
             else
             {
                 // -1 is the timeout marker. The sender passed to the callback is always null.
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -68,7 +68,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -99,7 +99,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -131,7 +131,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -163,7 +163,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -193,7 +193,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -223,7 +223,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -253,7 +253,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -283,7 +283,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -313,7 +313,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -343,7 +343,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -373,7 +373,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -405,7 +405,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -436,7 +436,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -466,7 +466,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -497,7 +497,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -527,7 +527,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -557,7 +557,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -588,7 +588,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -618,7 +618,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -648,7 +648,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -680,7 +680,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -710,7 +710,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -740,7 +740,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -770,7 +770,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -800,7 +800,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -830,7 +830,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -861,7 +861,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -891,7 +891,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -921,7 +921,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -951,7 +951,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -982,7 +982,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 

@@ -27,7 +27,7 @@ namespace LorriLio.Droid.Providers
             // discarded. The caller cannot tell a timeout from a driver result of -1, since both
             // arrive as -1.
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCaption(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutCaptionPurpose(int p0)
@@ -70,7 +70,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCaptionPurpose(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutCheckNumber(int p0)
@@ -86,7 +86,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCheckNumber(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutCheckType(int p0)
@@ -102,7 +102,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCheckType(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutClassifier(string p0)
@@ -118,7 +118,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutClassifier(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
 
@@ -135,7 +135,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutClearFlag(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCommandBuffer(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutCount(int p0)
@@ -170,7 +170,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCount(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutCounterDimension(int p0)
@@ -186,7 +186,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCounterDimension(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutCounterType(int p0)
@@ -202,7 +202,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutCounterType(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDate(DateTime p0)
@@ -223,7 +223,7 @@ namespace LorriLio.Droid.Providers
             // Runs PutDate, with its epoch conversion, from a pool thread.
             var tsk = Task.Run(() => PutDate(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDateEnd(DateTime p0)
@@ -242,7 +242,7 @@ namespace LorriLio.Droid.Providers
             // Runs PutDateEnd, with the same epoch conversion as PutDate, from a pool thread.
             var tsk = Task.Run(() => PutDateEnd(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDepartment(int p0)
@@ -258,7 +258,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDepartment(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDestination(int p0)
@@ -274,7 +274,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDestination(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace LorriLio.Droid.Providers
             // without first switching it on.
             var tsk = Task.Run(() => InvokeInThreadFPTR(() => _fptrProvider.Put_DeviceEnabled(p0)));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDeviceSettings(string p0)
@@ -312,7 +312,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDeviceSettings(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDeviceSingleSetting(p0, p1));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDeviceSingleSetting(string p0, int p1)
@@ -348,7 +348,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDeviceSingleSetting(p0, p1));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDeviceSingleSetting(p0, p1));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDirectory(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDiscountNumber(int p0)
@@ -403,7 +403,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDiscountNumber(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDiscountType(int p0)
@@ -419,7 +419,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDiscountType(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDocNumber(int p0)
@@ -435,7 +435,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDocNumber(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDocNumberEnd(int p0)
@@ -451,7 +451,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDocNumberEnd(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDrawerOffTimeout(int p0)
@@ -467,7 +467,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDrawerOffTimeout(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDrawerOnQuantity(int p0)
@@ -483,7 +483,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDrawerOnQuantity(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDrawerOnTimeout(int p0)
@@ -499,7 +499,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDrawerOnTimeout(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutDuration(int p0)
@@ -515,7 +515,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutDuration(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         public int PutEKLZKPKNumber(int p0)
@@ -531,7 +531,7 @@ namespace LorriLio.Droid.Providers
         {
             var tsk = Task.Run(() => PutEKLZKPKNumber(p0));
             if (await Task.WhenAny(tsk, Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion) callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1)) /*timeout*/;
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode)) /*timeout*/;
         }
 
         /// <summary>

@@ -775,8 +775,8 @@ namespace LorriLio.Droid.Providers
     class FiscalRegistratorProviderResult{
         public const int SuccessCode=0;
         /// <summary>
-        /// Sent only by the async setters, when the driver call outlives OperationTimeout. The
-        /// synchronous setters return the driver's value directly and never produce this code here.
+        /// Sent only by the async methods, when the driver call outlives OperationTimeout or fails.
+        /// The synchronous methods return the driver's value directly and never produce this code.
         /// </summary>
         public const int TimeOutCode=-1;
     }

@@ -49,7 +49,7 @@ namespace LorriLio.Droid.Providers
             // also gives -1.
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutLogLvl(int p0)
         {
@@ -71,7 +71,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutLogMessage(string p0)
         {
@@ -93,7 +93,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutLogicalNumber(int p0)
         {
@@ -115,7 +115,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutMachineNumber(string p0)
         {
@@ -137,7 +137,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutMode(int p0)
         {
@@ -159,7 +159,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutModemAddress(string p0)
         {
@@ -180,7 +180,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutModemConnectionType(int p0)
         {
@@ -198,7 +198,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutModemMode(int p0)
         {
@@ -216,7 +216,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutModemPort(int p0)
         {
@@ -234,7 +234,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutName(string p0)
         {
@@ -251,7 +251,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutNeedResultFlag(bool p0)
         {
@@ -269,7 +269,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutOperationType(int p0)
         {
@@ -285,7 +285,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutOperator(int p0)
         {
@@ -301,7 +301,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPLUNumber(int p0)
         {
@@ -318,7 +318,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPictureNumber(int p0)
         {
@@ -334,7 +334,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPinPadMode(int p0)
         {
@@ -350,7 +350,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPositionPaymentType(int p0)
         {
@@ -367,7 +367,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPositionQuantityType(int p0)
         {
@@ -383,7 +383,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPositionSum(double p0)
         {
@@ -405,7 +405,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPositionType(int p0)
         {
@@ -421,7 +421,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPowerSupplyType(int p0)
         {
@@ -437,7 +437,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPrice(double p0)
         {
@@ -458,7 +458,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPrintBarcodeText(bool p0)
         {
@@ -474,7 +474,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPrintCheck(bool p0)
         {
@@ -495,7 +495,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutPrintPurpose(int p0)
         {
@@ -511,7 +511,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutQuantity(double p0)
         {
@@ -533,7 +533,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutReadSize(int p0)
         {
@@ -550,7 +550,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutReceiptBrightness(int p0)
         {
@@ -567,7 +567,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutReceiptFont(int p0)
         {
@@ -584,7 +584,7 @@ namespace LorriLio.Droid.Providers
 
             if (await System.Threading.Tasks.Task.WhenAny(tsk, System.Threading.Tasks.Task.Delay(OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
-            else callback?.Invoke(null, new ResultEventArgs<int>(-1));
+            else callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         public int PutReceiptFontHeight(int p0)
         {

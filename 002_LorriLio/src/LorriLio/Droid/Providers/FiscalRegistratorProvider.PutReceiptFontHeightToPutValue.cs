@@ -32,7 +32,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -89,7 +89,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -111,7 +111,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -155,7 +155,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -182,7 +182,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -227,7 +227,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -249,7 +249,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -271,7 +271,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -293,7 +293,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -315,7 +315,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -337,7 +337,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -360,7 +360,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -383,7 +383,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -405,7 +405,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -427,7 +427,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -449,7 +449,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -475,7 +475,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -497,7 +497,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -519,7 +519,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -541,7 +541,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -578,7 +578,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -604,7 +604,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -626,7 +626,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -648,7 +648,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -670,7 +670,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -692,7 +692,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>
@@ -718,7 +718,7 @@ namespace LorriLio.Droid.Providers
 			if (await System.Threading.Tasks.Task.WhenAny (tsk, System.Threading.Tasks.Task.Delay (this.OperationTimeout)) == tsk && tsk.Status == TaskStatus.RanToCompletion)
 				callback?.Invoke (null, new ResultEventArgs<int> (tsk.Result));
 			else
-				callback?.Invoke (null, new ResultEventArgs<int> (-1));
+				callback?.Invoke (null, new ResultEventArgs<int> (FiscalRegistratorProviderResult.TimeOutCode));
 		}
 
 		/// <summary>

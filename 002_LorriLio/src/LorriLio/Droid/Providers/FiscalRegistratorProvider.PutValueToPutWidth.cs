@@ -33,7 +33,7 @@ namespace LorriLio.Droid.Providers
 			else
 			{
 				// если истекло время ожидания
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace LorriLio.Droid.Providers
 			else
 			{
 				// если истекло время ожидания
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace LorriLio.Droid.Providers
 			else
 			{
 				// если истекло время ожидания
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace LorriLio.Droid.Providers
 			else
 			{
 				// если истекло время ожидания
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace LorriLio.Droid.Providers
 			else
 			{
 				// если истекло время ожидания
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace LorriLio.Droid.Providers
 			else
 			{
 				// если истекло время ожидания
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace LorriLio.Droid.Providers
 			else
 			{
 				// если истекло время ожидания
-				callback?.Invoke(null, new ResultEventArgs<int>(-1));
+				callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
 			}
 		}
 		/// <summary>

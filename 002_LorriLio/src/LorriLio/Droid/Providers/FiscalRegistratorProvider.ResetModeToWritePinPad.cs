@@ -35,7 +35,7 @@ namespace LorriLio.Droid.Providers
             {
                 // -1 is the timeout signal for every callback in this class. A caller cannot tell
                 // it apart from a driver that itself returned -1.
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -67,7 +67,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -97,7 +97,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -127,7 +127,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -155,7 +155,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -184,7 +184,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -212,7 +212,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -240,7 +240,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -268,7 +268,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -297,7 +297,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -325,7 +325,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -353,7 +353,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -382,7 +382,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -411,7 +411,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -439,7 +439,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -468,7 +468,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -497,7 +497,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -525,7 +525,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -553,7 +553,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -582,7 +582,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -610,7 +610,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -639,7 +639,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -668,7 +668,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -697,7 +697,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -725,7 +725,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -754,7 +754,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -783,7 +783,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -811,7 +811,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -840,7 +840,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -869,7 +869,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -897,7 +897,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -925,7 +925,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
 
@@ -953,7 +953,7 @@ namespace LorriLio.Droid.Providers
             }
             else
             {
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
             }
         }
     }

@@ -390,7 +390,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -414,7 +414,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -434,7 +434,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -454,7 +454,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -474,7 +474,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -494,7 +494,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -514,7 +514,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -534,7 +534,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -560,7 +560,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -580,7 +580,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -600,7 +600,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -620,7 +620,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -640,7 +640,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -664,7 +664,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -684,7 +684,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -704,7 +704,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -724,7 +724,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -744,7 +744,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -766,7 +766,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -786,7 +786,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -806,7 +806,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -826,7 +826,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -846,7 +846,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
@@ -866,7 +866,7 @@ namespace LorriLio.Droid.Providers
             if (await Task.WhenAny(new Task[] { tsk, Task.Delay(OperationTimeout) }) == tsk && tsk.Status == TaskStatus.RanToCompletion)
                 callback?.Invoke(null, new ResultEventArgs<int>(tsk.Result));
             else
-                callback?.Invoke(null, new ResultEventArgs<int>(-1));
+                callback?.Invoke(null, new ResultEventArgs<int>(FiscalRegistratorProviderResult.TimeOutCode));
         }
         #endregion
 
