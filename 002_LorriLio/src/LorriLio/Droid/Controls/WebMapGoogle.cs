@@ -123,17 +123,12 @@ function calculateRoute(start, end, mode, options) {
 
             public string BuildShowMarkerFunction(string caption, double latitude, double longitude, string color)
             {
-                return string.Format(CultureInfo.InvariantCulture, "showMarker({0}, {1}, {2}, {3});", Literal(caption), latitude, longitude, Literal(color));
+                return string.Format(CultureInfo.InvariantCulture, "showMarker({0}, {1}, {2}, {3});", ClientModel3.UI.WebMapGoogle.Literal(caption), latitude, longitude, ClientModel3.UI.WebMapGoogle.Literal(color));
             }
 
             public string BuildInitializeFunction()
             {
                 return "initialize();" + string.Concat(this.markers);
-            }
-
-            private static string Literal(string text)
-            {
-                return "'" + (text ?? string.Empty).Replace("\\", "\\\\").Replace("'", "\\'").Replace("\n", "\\n") + "'";
             }
         }
     }

@@ -74,7 +74,7 @@ namespace LorriLio.ClientModel3.UI
             /// </summary>
             public override string ToString()
             {
-                return String.Format(CultureInfo.InvariantCulture, "'{0}'", EscapeLiteral(Address));
+                return Literal(Address);
             }
         }
 
@@ -277,9 +277,13 @@ namespace LorriLio.ClientModel3.UI
             control = (ControlsContext.Current as IControlContext3).CreateWebMapGoogle();
         }
 
-        private static string EscapeLiteral(string value)
+        /// <summary>
+        /// The text as a quoted script literal; null gives ''. The native map quotes its captions
+        /// with it too.
+        /// </summary>
+        internal static string Literal(string text)
         {
-            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n");
+            return "'" + (text ?? string.Empty).Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n") + "'";
         }
 
         public object GetNativeControl()
@@ -316,7 +320,7 @@ namespace LorriLio.ClientModel3.UI
         /// </summary>
         public void CalculateRoute(string start, string end)
         {
-            control.CalculateRoute(Travel.Driving(), string.Format("'{0}'", EscapeLiteral(start)), string.Format("'{0}'", EscapeLiteral(end)));
+            control.CalculateRoute(Travel.Driving(), Literal(start), Literal(end));
         }
 
         public void CalculateRoute(Point start, Point end)
@@ -326,7 +330,7 @@ namespace LorriLio.ClientModel3.UI
 
         public void CalculateRoute(Travel travel, string start, string end)
         {
-            control.CalculateRoute(travel, string.Format("'{0}'", EscapeLiteral(start)), string.Format("'{0}'", EscapeLiteral(end)));
+            control.CalculateRoute(travel, Literal(start), Literal(end));
         }
 
         public void CalculateRoute(Travel travel, Point start, Point end)
