@@ -1,5 +1,5 @@
-// Namespaces that the fiscal provider imports and uses
-// nothing from. LorriLio.ValueStack stays a namespace: the value stack is LorriLio.Common.ValueStack.
+// Namespaces that the fiscal provider imports and uses nothing from. LorriLio.ValueStack stays a
+// namespace: the value stack is LorriLio.Common.ValueStack.
 namespace LorriLio.Application.Config
 {
 }
