@@ -89,6 +89,18 @@ namespace LorriLio.Tests
                 ((RecyclerView)Screens.Field("list")).UpdateSource(RecyclerView.SourceChanged.Removed, 1, 2);
             });
             Assert.Equal(new[] { "A" }, Enumerable.Range(0, rows.ChildCount).Select(caption));
+
+            // A list taken away leaves no adapter reading it when the rows are laid out again.
+            Exception crash = null;
+            EventHandler<Android.Runtime.RaiseThrowableEventArgs> onCrash = (sender, e) => crash = e.Exception;
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += onCrash;
+            host.RunOnMain(() =>
+            {
+                ((RecyclerView)Screens.Field("list")).Source = null;
+                rows.RequestLayout();
+            });
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= onCrash;
+            Assert.Null(crash);
         }
 
         [Fact]

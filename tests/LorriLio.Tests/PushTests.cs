@@ -79,8 +79,10 @@ namespace T
             {
                 server.Start();
                 var host = Solutions.Start(Code);
-                // An https address is never tried over plain HTTP, and this server speaks only HTTP.
+                // An https address, or one without a scheme, is never tried over plain HTTP, and this
+                // server speaks only HTTP.
                 Assert.False(PushNotification.InitializePushService(server.Url.Replace("http:", "https:"), "ann", "secret"));
+                Assert.False(PushNotification.InitializePushService(server.Url.Substring("http://".Length), "ann", "secret"));
                 Assert.False(PushNotification.InitializePushService(server.Url, "ann", "wrong"));
                 Assert.False(PushNotification.IsInitialized);
                 Assert.Empty(server.Registrations);

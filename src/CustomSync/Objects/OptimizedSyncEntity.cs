@@ -68,9 +68,9 @@ namespace CustomSync.Objects
                     optimizedValues.IntValues.Add((int)((long)value));
                 else if (metadata.ColumnTypes[fieldIndex] == (byte)2)
                     optimizedValues.LongValues.Add((long)value);
-                else if (metadata.ColumnTypes[fieldIndex] == (byte)3)
-                    optimizedValues.DoubleValues.Add((double)value);
                 else if (metadata.ColumnTypes[fieldIndex] == (byte)4)
+                    optimizedValues.DoubleValues.Add((double)value);
+                else if (metadata.ColumnTypes[fieldIndex] == (byte)3)
                     optimizedValues.DecimalValues.Add((decimal)value);
                 else if (metadata.ColumnTypes[fieldIndex] == (byte)5)
                     optimizedValues.GuidValues.Add((Guid)value);
@@ -80,7 +80,7 @@ namespace CustomSync.Objects
                     optimizedValues.DatetimeValues.Add((DateTime)value);
                 else if (metadata.ColumnTypes[fieldIndex] == (byte)8)
                     optimizedValues.ByteValues.Add((byte)((long)value));
-                else if (metadata.ColumnTypes[fieldIndex] == (byte)9)
+                else if (metadata.ColumnTypes[fieldIndex] == (byte)0)
                     optimizedValues.BoolValues.Add(((long)value) != 0);
 
                 // Any other type code stores nothing but still moves to the next column.
@@ -115,9 +115,9 @@ namespace CustomSync.Objects
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.IntValues[iI++];
                 else if (metadata.ColumnTypes[i] == 2 && lI < optimizedEntity.LongValues.Count)
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.LongValues[lI++];
-                else if (metadata.ColumnTypes[i] == 3 && dbI < optimizedEntity.DoubleValues.Count )
+                else if (metadata.ColumnTypes[i] == 4 && dbI < optimizedEntity.DoubleValues.Count )
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.DoubleValues[dbI++];
-                else if (metadata.ColumnTypes[i] == 4 && dcI < optimizedEntity.DecimalValues.Count)
+                else if (metadata.ColumnTypes[i] == 3 && dcI < optimizedEntity.DecimalValues.Count)
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.DecimalValues[dcI++];
                 else if (metadata.ColumnTypes[i] == 5 && gI < optimizedEntity.GuidValues.Count)
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.GuidValues[gI++];
@@ -127,7 +127,7 @@ namespace CustomSync.Objects
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.DatetimeValues[dtI++];
                 else if (metadata.ColumnTypes[i] == 8 && byI < optimizedEntity.ByteValues.Count)
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.ByteValues[byI++];
-                else if (metadata.ColumnTypes[i] == 9 && boI < optimizedEntity.BoolValues.Count)
+                else if (metadata.ColumnTypes[i] == 0 && boI < optimizedEntity.BoolValues.Count)
                     entity.Fields[metadata.ColumnNames[i]] = optimizedEntity.BoolValues[boI++];
                 else
                     entity.Fields[metadata.ColumnNames[i]] = null;

@@ -95,10 +95,10 @@ namespace LorriLio.Droid.Backgrounding
             try
             {
                 string projectId;
-                // Only a URL given as https forbids falling back to plain HTTP; any other URL
-                // tries HTTPS first, then HTTP on a WebException.
-                bool httpsOnly = serverUrl != null &&
-                    serverUrl.StartsWith(Uri.UriSchemeHttps + "://", StringComparison.OrdinalIgnoreCase);
+                // Only a URL given as plain http may fall back to HTTP on a WebException; any other
+                // URL, https or without a scheme, is tried over HTTPS alone.
+                bool httpsOnly = serverUrl == null ||
+                    !serverUrl.StartsWith(Uri.UriSchemeHttp + "://", StringComparison.OrdinalIgnoreCase);
                 try // register HTTPS
                 {
                     _serverUrl = WebHelper.ToCurrentScheme(serverUrl, false);

@@ -219,6 +219,12 @@ namespace LorriLio.Droid.Controls
                 _view.SetAdapter(new Adapter(this));
                 _hasBeenShown = 0;
             }
+            else
+            {
+                // Without both, the old adapter is taken away, so it reads neither a null Cell nor
+                // a null Source.
+                _view?.SetAdapter(null);
+            }
         }
 
         private void UpdateSource(Action<int, int> action, int positionStart, int count, int removed = 0)
